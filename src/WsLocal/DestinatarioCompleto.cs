@@ -1,0 +1,112 @@
+namespace ZalsaVex.WsLocal {
+    using System.Xml.Serialization;
+
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://203.0.113.10:82")]
+    public class DestinatarioCompleto {
+        
+        private string razonSocialField;
+        
+        private string domicilioRecogidaField;
+        
+        private string cpostalRecogidaField;
+        
+        private string poblacionRecogidaField;
+        
+        private string provinciaRecogidaField;
+        
+        private string contactoRecogidaField;
+        
+        private string telefonoRecogidaField;
+        
+        private string emailField;
+        
+        private int idField;
+        
+        public string RazonSocial {
+            get {
+                return this.razonSocialField;
+            }
+            set {
+                this.razonSocialField = value;
+            }
+        }
+        
+        public string DomicilioRecogida {
+            get {
+                return this.domicilioRecogidaField;
+            }
+            set {
+                this.domicilioRecogidaField = value;
+            }
+        }
+        
+        public string CpostalRecogida {
+            get {
+                return this.cpostalRecogidaField;
+            }
+            set {
+                this.cpostalRecogidaField = value;
+            }
+        }
+        
+        public string PoblacionRecogida {
+            get {
+                return this.poblacionRecogidaField;
+            }
+            set {
+                this.poblacionRecogidaField = value;
+            }
+        }
+        
+        public string ProvinciaRecogida {
+            get {
+                return this.provinciaRecogidaField;
+            }
+            set {
+                this.provinciaRecogidaField = value;
+            }
+        }
+        
+        public string ContactoRecogida {
+            get {
+                return this.contactoRecogidaField;
+            }
+            set {
+                this.contactoRecogidaField = value;
+            }
+        }
+        
+        public string TelefonoRecogida {
+            get {
+                return this.telefonoRecogidaField;
+            }
+            set {
+                this.telefonoRecogidaField = value;
+            }
+        }
+        
+        public string Email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        public int Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+}
