@@ -49,7 +49,7 @@ namespace ZalsaVex.Clases
                         Max(poblaciondes, 40).PadRight(40) +
                         tipoportes +
                         producto.PadRight(2) +
-                        String.Format("{0}",bultos.ToString("X6")) +
+                        String.Format("{0}",bultos.ToString("D6")) +
                         String.Format("{0}", peso.ToString("0000000.00", System.Globalization.CultureInfo.InvariantCulture)) +
                         String.Format("{0}", reembolso.ToString("000000000.00", System.Globalization.CultureInfo.InvariantCulture)) +
                         String.Format("{0}", expedicion.ToString().PadRight(16)) +

@@ -5,49 +5,7 @@ namespace ZalsaVex.Ws {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Servicio público de MelbeTec ClientesSoap", Namespace="http://203.0.113.10:82")]
     public partial class ServiciopúblicodeMelbeTecClientes : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback GetImporteEnvioPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetHistoricoPxEnviosClienteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetFicherosAdjuntosEnvioPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetEnviosPxRangoFechasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetOperacionesPxRangoFechasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetFacturasClientesPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetFacturasClientePxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GeneraFacturaClientePxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetFacturaPxClienteByNumeroFacturaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetHostsPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetHostPxByIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpsertHostPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ChangePasswordHostPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMotivosRecobroPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PutEnvioNacionalPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetOperadoresPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PutOrderPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDeclaracionDeContenidoNecesariaPxOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPaisesPxOperationCompleted;
         
         private void OnPutAdjuntosEnvioPxOperationCompleted(object arg) {
             if ((this.PutAdjuntosEnvioPxCompleted != null)) {

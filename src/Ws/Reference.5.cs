@@ -7,49 +7,7 @@ namespace ZalsaVex.Ws {
     using System.Xml.Serialization;
     using System.Data;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Servicio público de MelbeTec ClientesSoap", Namespace="http://203.0.113.10:82")]
     public partial class ServiciopúblicodeMelbeTecClientes : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback PutExpedicionInternacionalConBultosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PutExpedicionPropietarioOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPesoEtiquetaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PutMensajeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MarcarColaRecogidaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetColasRecogidasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetRecogidaPdfOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSuplementosActivosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ForzarSobrepesosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetExistenEtiquetasSobrepesoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetEtiquetasExpedicionToPdfOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetHojaDeRutaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PutFicheroProcesarOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMensajesEmitidosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ImportarExtramedidasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GuardaRespuestaMensajeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ComprobarCIFOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTiposActividadOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetdatosClienteCompletoOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10:82/PutExpedicionInternacionalConBultos", RequestNamespace="http://203.0.113.10:82", ResponseNamespace="http://203.0.113.10:82", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public respuestaenvio PutExpedicionInternacionalConBultos(ClaseExpedicionInternacional ObjetoEnvio, ClaseBulto[] bultos, int bultosRetorno, string tipoMenor) {

@@ -1,4 +1,4 @@
-namespace ZalsaVex.WsLocal {
+namespace ZalsaVex.Ws {
     using System.Xml.Serialization;
 
     

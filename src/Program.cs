@@ -1,0 +1,12 @@
+using System;
+
+namespace ZalsaVex
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+        }
+    }
+}
