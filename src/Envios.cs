@@ -2,8 +2,7 @@ namespace ZalsaVex
 {
     using ZalsaVex.Animacion;
     using ZalsaVex.Clases;
-    using ZalsaVex.Clases.Clases;
-    using ZalsaVex.Linq2CSV;
+    using static ZalsaVex.Clases.Clases;
     using ZalsaVex.Properties;
     using ZalsaVex.Ws;
     using System;

@@ -8,7 +8,7 @@ using System.IO;
 using ZalsaVex.Animacion;
 using ZalsaVex.Clases;
 using Newtonsoft.Json;
-using ZalsaVex.Clases.Clases;
+using static ZalsaVex.Clases.Clases;
 using Newtonsoft.Json.Converters;
 using ZalsaVex.Ws;
 namespace ZalsaVex
@@ -19,14 +19,14 @@ namespace ZalsaVex
 
         string fichero = "";
         int totallineas = 0;
-        Configuracion config;
+        ZalsaVex.Clases.Clases.Configuracion config;
         clienteComplejo cliente = new clienteComplejo();
         List<EnlacesColumnas> enlaces = new List<EnlacesColumnas>();
 
         char Separador;
         bool primerafilaestitulo;
 
-        public Transmisiones(Usuario _empresa, Configuracion _config, clienteComplejo _cliente)
+        public Transmisiones(Usuario _empresa, ZalsaVex.Clases.Clases.Configuracion _config, clienteComplejo _cliente)
         {
             empresa = _empresa;
             config = _config;
@@ -114,7 +114,7 @@ namespace ZalsaVex
                     expedicion.ObjetoLogin.Usuario = empresa.userId;
                     expedicion.ObjetoLogin.Password = empresa.password;
 
-                    expedicion.ObjetoRemitente = new Remitente();
+                    expedicion.ObjetoRemitente = new Ws.Remitente();
                     // Short postcodes are padded with leading zeros to five digits, so "4001"
                     // becomes "04001". Longer values are left as they are.
                     expedicion.ObjetoRemitente.Cpostal = transmision.remitente.CPostal.PadLeft(5, '0');
@@ -418,10 +418,10 @@ namespace ZalsaVex
         {
             if (!string.IsNullOrEmpty(fichero))
             {
+                Animacion.Animacion ani = new Animacion.Animacion();
+                ani.ShowThreaded(Animacion.Animacion.TipoAnimacion.BarraWS, "Subiendo envío ...", "Llamando al servicio Web...", 85, FormStartPosition.CenterScreen, new Point());
                 try
                 {
-                    Animacion.Animacion ani = new Animacion.Animacion();
-                    ani.ShowThreaded(Animacion.Animacion.TipoAnimacion.BarraWS, "Subiendo envío ...", "Llamando al servicio Web...", 85, FormStartPosition.CenterScreen, new Point());
                     string[] lineas = System.IO.File.ReadAllLines(fichero, Encoding.UTF8);
                     
                     bool esCSV = false;
@@ -472,7 +472,7 @@ namespace ZalsaVex
                 }
                 catch (Exception ex)
                 {
-
+                    ani.Close();
                     MessageBox.Show("Se ha producido un error: \n" + ex.Message);
                 }
 

@@ -38,7 +38,7 @@ namespace ZalsaVex.Clases
         /// Set again on every Imprimir or ImprimirCola call, so the last caller's configuration
         /// wins.
         /// </summary>
-        public static Configuracion config; 
+        public static ZalsaVex.Clases.Clases.Configuracion config; 
         #region Codigo
         /// <summary>
         /// Prints one label per entry in Etiquetas, using the printer from the configuration.
@@ -46,7 +46,7 @@ namespace ZalsaVex.Clases
         /// so after the loop it holds the last label code. parcial counts from 1, so with three
         /// labels the counter prints 1/, 2/ and 3/ against Bultos.
         /// </summary>
-        public static void Imprimir(bool esRetorno,Configuracion _config)
+        public static void Imprimir(bool esRetorno,ZalsaVex.Clases.Clases.Configuracion _config)
         {
             config = _config;
             int parcial = 1;
@@ -67,7 +67,7 @@ namespace ZalsaVex.Clases
         /// Same loop as Imprimir, but it sends to the static Impresora instead of the configured
         /// printer.
         /// </summary>
-        public static void ImprimirCola(bool esRetorno, Configuracion _config)
+        public static void ImprimirCola(bool esRetorno, ZalsaVex.Clases.Clases.Configuracion _config)
         {
             config = _config;
             int parcial = 1;

@@ -36,8 +36,8 @@ namespace ZalsaVex.Clases
             // Only used to build the spacer cells. The 24-point size of the space character sets
             // the height of each spacer row.
             var customfont12 = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
-            var fontuid = new Font(customfont12, 24, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
-            var fontcab1 = new Font(customfont12, 8, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+            var fontuid = new Font(customfont12, 24, iTextSharp.text.Font.BOLD, BaseColor.Black);
+            var fontcab1 = new Font(customfont12, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
 
             string mensaje;
@@ -422,27 +422,27 @@ namespace ZalsaVex.Clases
             {
                 
                 var customfont122 = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
-                var fontegbc = new Font(customfont122, 32, iTextSharp.text.Font.NORMAL, BaseColor.WHITE);
+                var fontegbc = new Font(customfont122, 32, iTextSharp.text.Font.NORMAL, BaseColor.White);
 
 
                 var fonteuwtuecc = BaseFont.CreateFont(BaseFont.COURIER, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
 
-                var fonteuwtuec = new Font(customfont122, 18, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
+                var fonteuwtuec = new Font(customfont122, 18, iTextSharp.text.Font.BOLD, BaseColor.Black);
 
                 //FUENTE NORMAL
-                var customfont55 = new Font(customfont122, 14, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+                var customfont55 = new Font(customfont122, 14, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                 //FUENTE NEGRITA
-                var customfont54 = new Font(customfont122, 14, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
+                var customfont54 = new Font(customfont122, 14, iTextSharp.text.Font.BOLD, BaseColor.Black);
 
                 //SOBRE REMITENTE Y DESTINO
-                var customfont52 = new Font(customfont122, 10, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+                var customfont52 = new Font(customfont122, 10, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                 //TEXTO DE  REMITENTE Y DESTINO
-                var customfont51 = new Font(customfont122, 10, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
+                var customfont51 = new Font(customfont122, 10, iTextSharp.text.Font.BOLD, BaseColor.Black);
 
                 //FUENTE PARA LA LETRA CHIQUITA
-                var customfont53 = new Font(customfont122, 8, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+                var customfont53 = new Font(customfont122, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                 //imagen logo
                 Image logovx = Image.GetInstance(Path.Combine(Environment.CurrentDirectory, "LogoVx.jpg"));
@@ -461,14 +461,14 @@ namespace ZalsaVex.Clases
                 var tablainicioa = new PdfPTable(1);
                 tablainicioa.DefaultCell.Border = Rectangle.NO_BORDER;
                 tablainicioa.WidthPercentage = 100;
-                tablainicioa.PaddingTop = 20;
+                tablainicioa.SpacingBefore = 20;
 
                 //subtabla derecha
 
                 var tablainicioa1 = new PdfPTable(1);
                 tablainicioa1.DefaultCell.Border = Rectangle.NO_BORDER;
                 tablainicioa1.WidthPercentage = 100;
-                tablainicioa1.PaddingTop = 20;
+                tablainicioa1.SpacingBefore = 20;
 
                 //subtabla medio
                 var tablamedioa = new PdfPTable(2);
@@ -753,7 +753,7 @@ namespace ZalsaVex.Clases
                             GenerateChecksum = true,
                             Code = etiqueta.etiqueta
                         };
-                        System.Drawing.Bitmap bm = new System.Drawing.Bitmap(barcode.CreateDrawingImage(System.Drawing.Color.Black, System.Drawing.Color.White));
+                        System.Drawing.Bitmap bm = new System.Drawing.Bitmap(new MemoryStream(SkiaSharp.SKImage.FromBitmap(barcode.CreateDrawingImage(System.Drawing.Color.Black, System.Drawing.Color.White)).Encode().ToArray()));
                         bm.Save(destino + "\\" + etiqueta.etiqueta + ".gif", ImageFormat.Gif);
                     }
 

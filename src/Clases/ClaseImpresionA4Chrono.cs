@@ -34,8 +34,8 @@ namespace ZalsaVex.Clases
             
             empresa = _empresa;
             BaseFont bf = BaseFont.CreateFont("Helvetica-Bold", BaseFont.CP1252, false);
-            iTextSharp.text.Font fuenteTitulo = new iTextSharp.text.Font(bf, 24, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.BLACK);
-            iTextSharp.text.Font fuenteTexto = new iTextSharp.text.Font(bf, 8, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.BLACK);
+            iTextSharp.text.Font fuenteTitulo = new iTextSharp.text.Font(bf, 24, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.Black);
+            iTextSharp.text.Font fuenteTexto = new iTextSharp.text.Font(bf, 8, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.Black);
 
             try
             {
@@ -320,14 +320,14 @@ namespace ZalsaVex.Clases
                 #region creamos etiqueta
 
                 BaseFont bf = BaseFont.CreateFont("Helvetica-Bold", BaseFont.CP1252, false);
-                iTextSharp.text.Font fuenteBulto = new iTextSharp.text.Font(bf, 32, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
-                iTextSharp.text.Font fuenteTitulo = new iTextSharp.text.Font(bf, 18, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.BLACK);
-                iTextSharp.text.Font fuenteCuerpo = new iTextSharp.text.Font(bf, 14, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.BLACK);
-                iTextSharp.text.Font fuenteCuerpoBold = new iTextSharp.text.Font(bf, 14, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.BLACK);
-                iTextSharp.text.Font fuenteCuerpo2Bold = new iTextSharp.text.Font(bf, 10, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.BLACK);
-                iTextSharp.text.Font fuenteCuerpo2 = new iTextSharp.text.Font(bf, 10, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.BLACK);
+                iTextSharp.text.Font fuenteBulto = new iTextSharp.text.Font(bf, 32, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
+                iTextSharp.text.Font fuenteTitulo = new iTextSharp.text.Font(bf, 18, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.Black);
+                iTextSharp.text.Font fuenteCuerpo = new iTextSharp.text.Font(bf, 14, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.Black);
+                iTextSharp.text.Font fuenteCuerpoBold = new iTextSharp.text.Font(bf, 14, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.Black);
+                iTextSharp.text.Font fuenteCuerpo2Bold = new iTextSharp.text.Font(bf, 10, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.Black);
+                iTextSharp.text.Font fuenteCuerpo2 = new iTextSharp.text.Font(bf, 10, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.Black);
                 BaseFont bfRef = BaseFont.CreateFont("Courier", BaseFont.CP1252, false);
-                iTextSharp.text.Font fuenteRefer = new iTextSharp.text.Font(bf, 8, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.BLACK);
+                iTextSharp.text.Font fuenteRefer = new iTextSharp.text.Font(bf, 8, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.Black);
 
                 // The logo is loaded again for every label from the current directory.
                 iTextSharp.text.Image logotipo = iTextSharp.text.Image.GetInstance(System.IO.Path.Combine(Environment.CurrentDirectory, "LogoVx.jpg"));
@@ -342,20 +342,20 @@ namespace ZalsaVex.Clases
                 PdfPTable tablaTitulo = new PdfPTable(1);
                 tablaTitulo.DefaultCell.Border = 0;
                 tablaTitulo.WidthPercentage = 100;
-                tablaTitulo.PaddingTop = 20;
+                tablaTitulo.SpacingBefore = 20;
 
 
                 PdfPTable tabla = new PdfPTable(1);
                 tabla.DefaultCell.Border = 0;
                 tabla.WidthPercentage = 100;
-                tabla.PaddingTop = 20;
+                tabla.SpacingBefore = 20;
 
                 // Any value other than "E" in column 37 marks a pickup. For pickups the sender and
                 // recipient blocks swap, with name, address, town and phones taken from the
                 // opposite columns.
                 bool recogida = reader[37].ToString() != "E";
                 
-                PdfPCell cell1 = new PdfPCell(new Phrase(new Paragraph("Dest.:" + (!recogida ? ClaseFichero.Max(reader[5].ToString(),30) : destRazsoc) , fuenteCuerpoBold)) { Alignment = 0 });
+                PdfPCell cell1 = new PdfPCell(new Phrase(new Paragraph("Dest.:" + (!recogida ? ClaseFichero.Max(reader[5].ToString(),30) : destRazsoc) , fuenteCuerpoBold))) { HorizontalAlignment = 0 };
                 cell1.BorderWidth = 0; cell1.BorderWidthBottom = 0; cell1.BorderWidthTop = 0; cell1.BorderWidthRight = 0;
                 tablaTitulo.AddCell(cell1);
                 cell1 = new PdfPCell(new Phrase(new Paragraph(!recogida ? reader[6].ToString() : destDirecc, fuenteRefer)));
@@ -395,7 +395,7 @@ namespace ZalsaVex.Clases
                 cell1 = new PdfPCell(new Phrase(new Paragraph("Observaciones:" + observaciones, fuenteRefer)));
                 cell1.BorderWidth = 0; cell1.BorderWidthBottom = 0; cell1.BorderWidthTop = 0; cell1.BorderWidthRight = 0;
                 tablaTitulo.AddCell(cell1);
-                cell1 = new PdfPCell(new Phrase(new Paragraph("Remite: " + (!recogida ? destRazsoc : ClaseFichero.Max(reader[5].ToString(),30)) , fuenteCuerpo2Bold)) { Alignment = 0 });
+                cell1 = new PdfPCell(new Phrase(new Paragraph("Remite: " + (!recogida ? destRazsoc : ClaseFichero.Max(reader[5].ToString(),30)) , fuenteCuerpo2Bold))) { HorizontalAlignment = 0 };
                 cell1.BorderWidth = 1; cell1.BorderWidthBottom = 0; cell1.BorderWidthLeft = 0; cell1.BorderWidthRight = 0; cell1.BorderWidthTop = 1;
                 tablaTitulo.AddCell(cell1);
                 cell1 = new PdfPCell(new Phrase(new Paragraph("Telf: " + (!recogida ? reader[38].ToString() : reader[11].ToString()), fuenteCuerpo2)));
@@ -427,7 +427,7 @@ namespace ZalsaVex.Clases
                         code.GenerateChecksum = true;
                         code.Code = codbarra;
                         code.BarHeight = 80;
-                        System.Drawing.Bitmap bm = new System.Drawing.Bitmap(code.CreateDrawingImage(System.Drawing.Color.Black, System.Drawing.Color.White));
+                        System.Drawing.Bitmap bm = new System.Drawing.Bitmap(new MemoryStream(SkiaSharp.SKImage.FromBitmap(code.CreateDrawingImage(System.Drawing.Color.Black, System.Drawing.Color.White)).Encode().ToArray()));
                         bm.Save(ruta + "\\" + codbarra + ".gif", ImageFormat.Gif);
                     }
                     iTextSharp.text.Image codigoBarras = iTextSharp.text.Image.GetInstance(ruta + "\\" + codbarra+ ".gif");
@@ -442,7 +442,7 @@ namespace ZalsaVex.Clases
                 cell1 = new PdfPCell(new Phrase(new Paragraph(" " , fuenteCuerpo2)));
                 cell1.BorderWidth = 0; cell1.BorderWidthBottom = 0; cell1.BorderWidthTop = 0; cell1.BorderWidthRight = 0;                
                 tablaTitulo.AddCell(cell1);
-                cell1 = new PdfPCell(new Phrase(new Paragraph("Bultos: " + reader[35].ToString() + "/" + reader[14].ToString(), fuenteCuerpoBold)) { Alignment = 0 });
+                cell1 = new PdfPCell(new Phrase(new Paragraph("Bultos: " + reader[35].ToString() + "/" + reader[14].ToString(), fuenteCuerpoBold))) { HorizontalAlignment = 0 };
                 cell1.BorderWidth = 0; cell1.BorderWidthBottom = 0; cell1.BorderWidthTop = 0; cell1.BorderWidthRight = 0; cell1.HorizontalAlignment = 0;
                 tabla.AddCell(cell1);
                 // Column 16 is parsed with the current culture, so a string that does not parse

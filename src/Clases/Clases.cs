@@ -385,6 +385,8 @@ namespace ZalsaVex.Clases
                             claseCliente.carpetaAutomatizacion = carpetaAutomatizacion;
                             claseCliente.impresora = impresora;
                             claseCliente.impresoraChrono = impresoraChrono;
+                            claseCliente.tipoFicheroEstandar = tipoFicheroEstandar;
+                            claseCliente.noEPL = noEPL;
                             // The single XML login becomes the only user in the list, and it is
                             // marked active.
                             List<Usuario> usu = new List<Usuario>();
@@ -407,8 +409,8 @@ namespace ZalsaVex.Clases
             }
 
             /// <summary>
-            /// Serialises only claseCliente. The flat fields, including those read from XML, are
-            /// not written to this file.
+            /// Serialises only claseCliente. The flat fields read from XML reach this file only
+            /// through the copy into claseCliente.
             /// </summary>
             public void GuardaConfiguracionJson()
             {

@@ -43,3 +43,55 @@ namespace ZalsaVex.Clases
         public string Email { get; set; }
     }
 }
+
+namespace ZalsaVex.Clases
+{
+    /// <summary>
+    /// One line of a file read through the customer's column links. Numbers are kept as text.
+    /// </summary>
+    public class TransmisionEnlaces
+    {
+        public RemitenteEnlaces remitente { get; set; }
+        public DestinatarioEnlaces destinatario { get; set; }
+        public string Bultos { get; set; }
+        public string Peso { get; set; }
+        public string Reembolso { get; set; }
+        public string BultosRetorno { get; set; }
+        public string AlbaranRemitente { get; set; }
+        public string Observaciones { get; set; }
+        public string Tipo { get; set; }
+        public string Modo { get; set; }
+        public string TextoAgencia { get; set; }
+        public string Terminal { get; set; }
+        public bool ConRetorno { get; set; }
+        public bool Imprimir { get; set; }
+        public bool ConDevolucionAlbaran { get; set; }
+        public bool Intradia { get; set; }
+    }
+
+    public class RemitenteEnlaces
+    {
+        public String Nombre { get; set; }
+        public String Domicilio { get; set; }
+        public String CPostal { get; set; }
+        public String Poblacion { get; set; }
+        public String Provincia { get; set; }
+        public String Telefono { get; set; }
+        public String Contacto { get; set; }
+        public String Email { get; set; }
+    }
+
+    public class DestinatarioEnlaces
+    {
+        public String Nombre { get; set; }
+        public String Domicilio { get; set; }
+        public String CPostal { get; set; }
+        public String Poblacion { get; set; }
+        public String Municipio { get; set; }
+        public String Provincia { get; set; }
+        public String Pais { get; set; }
+        public String Telefono { get; set; }
+        public String Contacto { get; set; }
+        public String Email { get; set; }
+    }
+}

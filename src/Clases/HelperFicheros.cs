@@ -46,7 +46,7 @@ namespace ZalsaVex.Clases
         /// <param name="carpeta"></param>
         /// <param name="fileName"></param>
         /// <param name="configuracion"></param>
-        public static void ImprimirArchivo(string printer, string carpeta, string fileName, Configuracion configuracion)
+        public static void ImprimirArchivo(string printer, string carpeta, string fileName, ZalsaVex.Clases.Clases.Configuracion configuracion)
         {
             // Edge is the default for any lectorPdf value other than the two names checked below,
             // including null or an unknown name.
@@ -240,15 +240,13 @@ namespace ZalsaVex.Clases
                 transmision.Peso = enlaces.Exists(c => c.IdColumna == 19) ? enlaces.Find(c => c.IdColumna == 19).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 19).Orden - 1] : enlaces.Find(c => c.IdColumna == 19).Valor : "";
                 transmision.Reembolso = enlaces.Exists(c => c.IdColumna == 21) ? enlaces.Find(c => c.IdColumna == 21).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 21).Orden - 1] : enlaces.Find(c => c.IdColumna == 21).Valor : "";
                 // For ids 23 to 27 an existing mapping with a column accepts "S" or "1". Without a
-                // column only Valor "S" counts, and a missing mapping leaves Find returning null,
-                // which throws here and ends the parse.
-                transmision.ConRetorno = enlaces.Exists(c => c.IdColumna == 23) && enlaces.Find(c => c.IdColumna == 23).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 23).Orden - 1] == "S" || lineaSeparada[enlaces.Find(c => c.IdColumna == 23).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 23).Valor == "S";
-                // Tipo has the same rule as the flags above. A missing mapping for id 24 throws
-                // instead of defaulting.
-                transmision.Tipo = enlaces.Exists(c => c.IdColumna == 24) && enlaces.Find(c => c.IdColumna == 24).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 24).Orden - 1] : enlaces.Find(c => c.IdColumna == 24).Valor;
-                transmision.Imprimir = enlaces.Exists(c => c.IdColumna == 25) && enlaces.Find(c => c.IdColumna == 25).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 25).Orden - 1] == "S" || lineaSeparada[enlaces.Find(c => c.IdColumna == 25).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 25).Valor == "S";
-                transmision.ConDevolucionAlbaran = enlaces.Exists(c => c.IdColumna == 26) && enlaces.Find(c => c.IdColumna == 26).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 26).Orden - 1] == "S" | lineaSeparada[enlaces.Find(c => c.IdColumna == 26).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 26).Valor == "S";
-                transmision.Intradia = enlaces.Exists(c => c.IdColumna == 27) && enlaces.Find(c => c.IdColumna == 27).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 27).Orden - 1] == "S" || lineaSeparada[enlaces.Find(c => c.IdColumna == 27).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 27).Valor == "S";
+                // column only Valor "S" counts, and a missing mapping gives false.
+                transmision.ConRetorno = enlaces.Exists(c => c.IdColumna == 23) ? enlaces.Find(c => c.IdColumna == 23).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 23).Orden - 1] == "S" || lineaSeparada[enlaces.Find(c => c.IdColumna == 23).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 23).Valor == "S" : false;
+                // Tipo has the same rule as the flags above. A missing mapping for id 24 gives "".
+                transmision.Tipo = enlaces.Exists(c => c.IdColumna == 24) ? enlaces.Find(c => c.IdColumna == 24).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 24).Orden - 1] : enlaces.Find(c => c.IdColumna == 24).Valor : "";
+                transmision.Imprimir = enlaces.Exists(c => c.IdColumna == 25) ? enlaces.Find(c => c.IdColumna == 25).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 25).Orden - 1] == "S" || lineaSeparada[enlaces.Find(c => c.IdColumna == 25).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 25).Valor == "S" : false;
+                transmision.ConDevolucionAlbaran = enlaces.Exists(c => c.IdColumna == 26) ? enlaces.Find(c => c.IdColumna == 26).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 26).Orden - 1] == "S" | lineaSeparada[enlaces.Find(c => c.IdColumna == 26).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 26).Valor == "S" : false;
+                transmision.Intradia = enlaces.Exists(c => c.IdColumna == 27) ? enlaces.Find(c => c.IdColumna == 27).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 27).Orden - 1] == "S" || lineaSeparada[enlaces.Find(c => c.IdColumna == 27).Orden - 1] == "1" : enlaces.Find(c => c.IdColumna == 27).Valor == "S" : false;
                 transmision.Modo = enlaces.Exists(c => c.IdColumna == 30) ? enlaces.Find(c => c.IdColumna == 30).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 30).Orden - 1] : enlaces.Find(c => c.IdColumna == 30).Valor : "";
                 transmision.TextoAgencia = enlaces.Exists(c => c.IdColumna == 31) ? enlaces.Find(c => c.IdColumna == 31).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 31).Orden - 1] : enlaces.Find(c => c.IdColumna == 31).Valor : "";
                 transmision.Terminal = enlaces.Exists(c => c.IdColumna == 32) ? enlaces.Find(c => c.IdColumna == 32).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 32).Orden - 1] : enlaces.Find(c => c.IdColumna == 32).Valor : "";

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
@@ -10,9 +12,45 @@ namespace ZalsaVex.Tests
     public static class Entorno
     {
         static MelbeTec.Servidor actual;
+        public static readonly string Visor = Path.Combine(Path.GetTempPath(), "zalsavex-tests-visor.log");
+        public static readonly string Cola = Path.Combine(Path.GetTempPath(), "zalsavex-tests-spool");
+
+        /// <summary>The viewer and spooler stand-ins record into fresh places; stubs/bin goes on PATH.</summary>
+        static Entorno()
+        {
+            string raiz = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(raiz, "stubs", "bin"))) raiz = Path.GetDirectoryName(raiz);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(raiz, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("ZALSAVEX_VISOR", Visor);
+            Environment.SetEnvironmentVariable("ZALSAVEX_SPOOL", Cola);
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "VX"));
+        }
+
+        /// <summary>The files the viewer stand-in was asked to open since the last call.</summary>
+        public static string[] Abiertos()
+        {
+            for (int i = 0; i < 50 && !File.Exists(Visor); i++) System.Threading.Thread.Sleep(100);
+            if (!File.Exists(Visor)) return new string[0];
+            string[] lineas = File.ReadAllLines(Visor);
+            File.Delete(Visor);
+            return lineas;
+        }
+
+        /// <summary>The raw print jobs the spooler stand-in received since the last call.</summary>
+        public static string[] Impresos()
+        {
+            if (!Directory.Exists(Cola)) return new string[0];
+            string[] trabajos = Directory.GetFiles(Cola);
+            Array.Sort(trabajos);
+            string[] textos = Array.ConvertAll(trabajos, File.ReadAllText);
+            Directory.Delete(Cola, true);
+            return textos;
+        }
 
         public static MelbeTec.Servidor Servicio()
         {
+            Abiertos();
+            Impresos();
             if (actual != null) actual.Stop();
             TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
             libre.Start();
