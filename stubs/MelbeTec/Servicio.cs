@@ -49,6 +49,7 @@ namespace MelbeTec
     public class Semilla
     {
         public int TamanoPagina = 20;
+        public List<string> ClavesServicio;
         public List<Cuenta> Cuentas;
         public List<CodigoPostal> CodigosPostales;
         public List<Regla> Reglas;
@@ -390,7 +391,7 @@ namespace MelbeTec
 
         public BaseRuta GetBaseRutaCodigoPostal(string Password, string cpostal)
         {
-            if (!datos.Cuentas.Any(c => c.Password == Password)) throw new UnauthorizedAccessException("Contraseña incorrecta.");
+            if (!datos.ClavesServicio.Contains(Password)) throw new UnauthorizedAccessException("Clave de servicio incorrecta.");
             CodigoPostal cp = Codigo(cpostal, "ES");
             return cp == null ? new BaseRuta { LaBase = "", LaRuta = "" } : new BaseRuta { LaBase = cp.Base, LaRuta = cp.Ruta };
         }

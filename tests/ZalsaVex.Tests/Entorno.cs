@@ -49,7 +49,7 @@ namespace ZalsaVex.Tests
 
         public static MelbeTec.Servidor Servicio()
         {
-            Abiertos();
+            File.Delete(Visor);
             Impresos();
             if (actual != null) actual.Stop();
             TcpListener libre = new TcpListener(IPAddress.Loopback, 0);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -52,15 +53,21 @@ namespace ZalsaVex.Tests
             return mensajes;
         }
 
-        static List<Form> Abiertos()
+        /// <summary>Answers an open-file dialog with the file at ruta.</summary>
+        public static Action<Form> ElegirFichero(string ruta)
         {
-            try { return new List<Form>(Application.OpenForms.Cast()); }
-            catch (InvalidOperationException) { return new List<Form>(); }
+            return d =>
+            {
+                List<Control> controles = d.Controls.Cast<Control>().ToList();
+                controles.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = ruta;
+                controles.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
         }
 
-        static IEnumerable<Form> Cast(this FormCollection formularios)
+        static List<Form> Abiertos()
         {
-            foreach (Form f in formularios) yield return f;
+            try { return Application.OpenForms.Cast<Form>().ToList(); }
+            catch (InvalidOperationException) { return new List<Form>(); }
         }
     }
 }
