@@ -140,6 +140,7 @@ namespace ZalsaVex
             }
             else
             {
+                Animacion.Animacion animacion = new Animacion.Animacion();
                 try
                 {
                     if (string.IsNullOrEmpty(this.empresa.clienteId) || string.IsNullOrEmpty(this.empresa.userId) || string.IsNullOrEmpty(this.empresa.password))
@@ -152,7 +153,6 @@ namespace ZalsaVex
                     }
                     else
                     {
-                        Animacion.Animacion animacion = new Animacion.Animacion();
                         animacion.ShowThreaded(Animacion.Animacion.TipoAnimacion.BarraWS, "Consultando Envíos", "Llamando al servicio Web...",85);
 
                         string estado = this.comboEstado.Text.Substring(0, 1);
@@ -203,6 +203,7 @@ namespace ZalsaVex
                 }
                 catch (Exception exception)
                 {
+                    animacion.Close();
                     MessageBox.Show("Se ha producido un Error:\n\n" + exception.Message);
                 }
             }
@@ -528,7 +529,7 @@ namespace ZalsaVex
                                             login.Password = empresa.password;
 
                                             EtiquetasExpedicionToPdf resutl = webService.GetEtiquetasExpedicionToPdf(login, etiqueta);
-                                            if (resutl.RespuestaGenerica == TipoRespuesta.OK)
+                                            if (resutl.RespuestaGenerica == TipoRespuestaGenerica.OK)
                                             {
 
                                                 // This body arrives as a Base64 string and is
@@ -661,7 +662,7 @@ namespace ZalsaVex
                 {
                     ServiciopúblicodeMelbeTecClientes webService = new ServiciopúblicodeMelbeTecClientes();
                     RespuestaPdf rootPdf = webService.GetHojaDeRuta(new Ws.Login { ClientId = this.empresa.clienteId, Password = this.empresa.password, UserId = this.empresa.userId }, fechas.desde, fechas.hasta);
-                    if (rootPdf.RespuestaGenerica == TipoRespuesta.OK)
+                    if (rootPdf.RespuestaGenerica == TipoRespuestaGenerica.OK)
                     {
                         // The PDF body arrives as raw bytes. Exceptions on this path are swallowed
                         // without a message.

@@ -826,6 +826,42 @@ namespace ZalsaVex.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://203.0.113.10:82")]
     public partial class RespuestaEtiqueta {
+        
+        private TipoRespuesta respuestaField;
+        
+        private string mensajeField;
+        
+        private string etiquetaField;
+        
+        /// <remarks/>
+        public TipoRespuesta Respuesta {
+            get {
+                return this.respuestaField;
+            }
+            set {
+                this.respuestaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Mensaje {
+            get {
+                return this.mensajeField;
+            }
+            set {
+                this.mensajeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Etiqueta {
+            get {
+                return this.etiquetaField;
+            }
+            set {
+                this.etiquetaField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
@@ -834,6 +870,42 @@ namespace ZalsaVex.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://203.0.113.10:82")]
     public partial class RespuestaEtiquetaPdf {
+        
+        private TipoRespuesta respuestaField;
+        
+        private string mensajeField;
+        
+        private byte[] pdfField;
+        
+        /// <remarks/>
+        public TipoRespuesta Respuesta {
+            get {
+                return this.respuestaField;
+            }
+            set {
+                this.respuestaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Mensaje {
+            get {
+                return this.mensajeField;
+            }
+            set {
+                this.mensajeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public byte[] Pdf {
+            get {
+                return this.pdfField;
+            }
+            set {
+                this.pdfField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
@@ -842,5 +914,29 @@ namespace ZalsaVex.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://203.0.113.10:82")]
     public partial class etiquetaexp {
+        
+        private string errorField;
+        
+        private string eplField;
+        
+        /// <remarks/>
+        public string error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string epl {
+            get {
+                return this.eplField;
+            }
+            set {
+                this.eplField = value;
+            }
+        }
     }
 }

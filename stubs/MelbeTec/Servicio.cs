@@ -414,6 +414,75 @@ namespace MelbeTec
             return true;
         }
 
+        /// <summary>Changes parcels and weight of an unprinted shipment without a state; one label a parcel.</summary>
+        public string ModificarBultosEnvio(string IdCliente, string Usuario, string Password, string etiqueta, int bultos, decimal peso)
+        {
+            Expedicion e = Buscar(Exigir(Login(IdCliente, Usuario, Password)), etiqueta);
+            if (e == null) return "No existe el envío " + etiqueta + ".";
+            if (e.Impreso || e.Estado != "") return "El envío " + etiqueta + " ya está impreso o en curso y no se puede modificar.";
+            if (bultos < 1) return "El número de bultos ha de ser al menos 1.";
+            lock (cerrojo)
+            {
+                string serie = e.Etiquetas[0].Substring(0, e.Etiquetas[0].Length - 10);
+                while (e.Etiquetas.Count < bultos) e.Etiquetas.Add(serie + (++ultimaEtiqueta).ToString("D10"));
+                e.Etiquetas.RemoveRange(bultos, e.Etiquetas.Count - bultos);
+                e.Bultos = bultos;
+                e.Peso = peso;
+            }
+            return "Envío " + etiqueta + " modificado: " + bultos + " bultos, " + peso + " kg.";
+        }
+
+        /// <summary>The account's seeded stock of pre-paid labels less the labels its shipments used.</summary>
+        public DataSet GetEtiquetasDisponiblesCartera(string IdCliente, string Usuario, string Password)
+        {
+            Cuenta cuenta = Exigir(Login(IdCliente, Usuario, Password));
+            int usadas = Envios(cuenta).Sum(e => e.Etiquetas.Count);
+            DataTable tabla = new DataTable("Cartera");
+            tabla.Columns.Add("Compradas", typeof(int));
+            tabla.Columns.Add("Usadas", typeof(int));
+            tabla.Columns.Add("Disponibles", typeof(int));
+            tabla.Rows.Add(cuenta.Cartera, usadas, cuenta.Cartera - usadas);
+            DataSet ds = new DataSet("Cartera");
+            ds.Tables.Add(tabla);
+            return ds;
+        }
+
+        public etiquetaexp GetEtiquetaZeleris(string IdCliente, string Usuario, string Password, string etiquetaVx)
+        {
+            Cuenta cuenta = Login(IdCliente, Usuario, Password);
+            Expedicion e = cuenta == null ? null : Buscar(cuenta, etiquetaVx);
+            return e == null ? new etiquetaexp { error = "Etiqueta no encontrada." } : new etiquetaexp { epl = Epl("ZELERIS", e, etiquetaVx) };
+        }
+
+        public RespuestaEtiqueta GetEtiquetaCTT(string IdCliente, string Usuario, string Password, string etiquetaVx)
+        {
+            Cuenta cuenta = Login(IdCliente, Usuario, Password);
+            Expedicion e = cuenta == null ? null : Buscar(cuenta, etiquetaVx);
+            return e == null ? new RespuestaEtiqueta { Respuesta = TipoRespuesta.ERROR, Mensaje = "Etiqueta no encontrada." } : new RespuestaEtiqueta { Respuesta = TipoRespuesta.OK, Etiqueta = Epl("CTT", e, etiquetaVx) };
+        }
+
+        public RespuestaEtiquetaPdf GetEtiquetaCTTPdf(string IdCliente, string Usuario, string Password, string etiquetaVx)
+        {
+            Cuenta cuenta = Login(IdCliente, Usuario, Password);
+            Expedicion e = cuenta == null ? null : Buscar(cuenta, etiquetaVx);
+            return e == null ? new RespuestaEtiquetaPdf { Respuesta = TipoRespuesta.ERROR, Mensaje = "Etiqueta no encontrada." } : new RespuestaEtiquetaPdf { Respuesta = TipoRespuesta.OK, Pdf = PdfEtiquetas(e) };
+        }
+
+        /// <summary>
+        /// The EPL label of one parcel, without the print command: the client sends ImagenVx.txt
+        /// after every label, as it does with its own templates.
+        /// </summary>
+        static string Epl(string red, Expedicion e, string etiqueta)
+        {
+            return "N\nq816\nQ1583,24+0\n" +
+                "A40,40,0,4,2,2,N,\"" + red + "\"\n" +
+                "A40,130,0,4,1,1,N,\"" + e.Nombre + "\"\n" +
+                "A40,170,0,3,1,1,N,\"" + e.Domicilio + "\"\n" +
+                "A40,205,0,4,1,1,N,\"" + e.Cpostal + " " + e.Poblacion + " (" + e.Pais + ")\"\n" +
+                "A40,290,0,4,1,1,N,\"BULTO " + (e.Etiquetas.IndexOf(etiqueta) + 1) + "/" + e.Etiquetas.Count + "  " + e.Peso + " kg\"\n" +
+                "B40,420,0,1,3,6,180,B,\"" + etiqueta + "\"\n";
+        }
+
         byte[] PdfEtiquetas(Expedicion e)
         {
             return Pdf("Etiquetas del envío " + e.Id, e.Etiquetas.Select((x, i) => x + "  Bulto " + (i + 1) + "/" + e.Etiquetas.Count + "  " + e.Nombre + ", " + e.Domicilio + ", " + e.Cpostal + " " + e.Poblacion + " (" + e.Pais + ")"), e.Etiquetas);
