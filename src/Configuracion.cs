@@ -81,6 +81,7 @@ namespace ZalsaVex
         private void buttonAceptar_Click(object sender, EventArgs e)
         {
             this.dataGridView1.EndEdit();
+            this.BindingContext[this.cuentas].EndCurrentEdit();
             ClaseCliente c = this.config.claseCliente;
             c.impresora = this.comboImpresora.Text;
             c.impresoraChrono = this.comboImpresoraChrono.Text;
