@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # Builds if needed, starts the MelbeTec stand-in on port 8082 and then ZalsaVex under Mono, on
-# $DISPLAY or, without one, on a virtual Xvfb display. The viewer stand-ins are on PATH.
+# $DISPLAY or, without one, on a virtual Xvfb display, in the environment of stubs/entorno.sh.
 set -e
 cd "$(dirname "$0")"
 dotnet build stubs/MelbeTec -nologo -v q
-export MONO_IOMAP=all LANG=es_ES.UTF-8 PATH="$PWD/stubs/bin:$PATH"
+. stubs/entorno.sh
 mono stubs/MelbeTec/bin/Debug/net48/MelbeTec.exe 8082 &
 servicio=$!
 trap 'kill $servicio' EXIT

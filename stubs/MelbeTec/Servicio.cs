@@ -247,7 +247,7 @@ namespace MelbeTec
                     Peso = e.Peso, Reembolso = e.Reembolso, ConRetorno = e.ConRetorno, Referencia = e.Referencia, EtiquetaVx = e.Etiquetas[0], Observaciones = e.Observaciones,
                     TipoEnvio = e.TipoEnvio, Estado = e.Estado, BaseEnvio = e.Base, ConDevolucion = e.ConDevolucion, AlbaranCliente = e.Albaran, EsRetorno = e.EsRetorno,
                     NombreRemitente = e.RemNombre, DomicilioRemitente = e.RemDomicilio, CpostalRemitente = e.RemCpostal, PoblacionRemitente = e.RemPoblacion,
-                    ProvinciaRemitente = e.RemProvincia, TelefonoRemitente = e.RemTelefono, Tipo = e.Tipo } }
+                    ProvinciaRemitente = e.RemProvincia, TelefonoRemitente = e.RemTelefono, Tipo = e.Tipo, EtiquetasAdicionales = new Adicionales[0] } }
             };
         }
 

@@ -1,7 +1,11 @@
-/* Stand-in for the Windows print spooler (winspool.drv) and the label printer behind it.
-   Mono loads it as libwinspool.Drv.so from the exe's folder for RawPrinterHelper's imports.
-   Each raw document is written to one file in the spool folder: $ZALSAVEX_SPOOL, or
-   /tmp/zalsavex-spool by default, named <time>-<job>-<printer>.prn. */
+/* Stand-in for the Windows print spooler (winspool.drv) and the label printers behind it.
+   stubs/entorno.sh builds it twice onto LD_LIBRARY_PATH:
+   - as libwinspool.Drv.so, for RawPrinterHelper's imports: each raw document is written to one
+     file in the spool folder, $ZALSAVEX_SPOOL (/tmp/zalsavex-spool by default), named
+     <time>-<job>-<printer>.prn;
+   - as libcups.so.2, the printer list that Mono's System.Drawing asks CUPS for, as Windows
+     programs ask the spooler: the installed printers are the names in $ZALSAVEX_IMPRESORAS,
+     separated by commas ("Etiquetas" by default), and only those can be opened. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -9,11 +13,81 @@
 #include <sys/stat.h>
 
 typedef struct { char printer[256]; FILE *doc; } Printer;
+typedef struct { char *name, *instance; int is_default, num_options; void *options; } cups_dest_t;
 static int jobs = 0;
+
+static const char *Impresoras(void)
+{
+    const char *lista = getenv("ZALSAVEX_IMPRESORAS");
+    return lista && lista[0] ? lista : "Etiquetas";
+}
+
+/* Fills dests (when not NULL) with the installed printers and returns how many there are. */
+static int Instaladas(cups_dest_t *dests)
+{
+    const char *p = Impresoras(), *coma;
+    int n = 0;
+    while (*p)
+    {
+        coma = strchr(p, ',');
+        size_t largo = coma ? (size_t)(coma - p) : strlen(p);
+        if (dests)
+        {
+            memset(&dests[n], 0, sizeof(cups_dest_t));
+            dests[n].name = strndup(p, largo);
+            dests[n].is_default = n == 0;
+        }
+        n++;
+        p += largo + (coma ? 1 : 0);
+    }
+    return n;
+}
+
+static int Instalada(const char *name)
+{
+    cups_dest_t dests[64];
+    int n = Instaladas(NULL), i, hay = 0;
+    if (n > 64) return 0;
+    Instaladas(dests);
+    for (i = 0; i < n; i++)
+    {
+        hay |= strcmp(dests[i].name, name) == 0;
+        free(dests[i].name);
+    }
+    return hay;
+}
+
+int cupsGetDests(cups_dest_t **dests)
+{
+    int n = Instaladas(NULL);
+    *dests = calloc(n ? n : 1, sizeof(cups_dest_t));
+    return Instaladas(*dests);
+}
+
+void cupsFreeDests(int num, cups_dest_t *dests)
+{
+    int i;
+    for (i = 0; i < num; i++) free(dests[i].name);
+    free(dests);
+}
+
+const char *cupsGetDefault(void)
+{
+    static char nombre[256];
+    const char *p = Impresoras();
+    size_t largo = strcspn(p, ",");
+    snprintf(nombre, sizeof(nombre), "%.*s", (int)largo, p);
+    return nombre;
+}
+
+/* The label printers take raw EPL: they have no PPD. */
+const char *cupsGetPPD(const char *name) { return NULL; }
+void *ppdOpenFile(const char *filename) { return NULL; }
+void ppdClose(void *ppd) { }
 
 int OpenPrinterA(const char *name, Printer **handle, void *defaults)
 {
-    if (name == NULL || name[0] == '\0') return 0;
+    if (name == NULL || !Instalada(name)) return 0;
     Printer *p = calloc(1, sizeof(Printer));
     strncpy(p->printer, name, sizeof(p->printer) - 1);
     *handle = p;
