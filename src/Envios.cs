@@ -615,7 +615,7 @@ namespace ZalsaVex
                                             Process process2 = new Process();
                                             ProcessStartInfo info2 = new ProcessStartInfo();
 
-                                            info2.Arguments = resultado;
+                                            info2.Arguments = "\"" + resultado + "\"";
                                             info2.FileName = exedVisor;
                                             process2.StartInfo = info2;
                                             process2.Start();
@@ -629,7 +629,7 @@ namespace ZalsaVex
                                             Process process3 = new Process();
                                             ProcessStartInfo info3 = new ProcessStartInfo();
 
-                                            info3.Arguments = inApp;
+                                            info3.Arguments = "\"" + inApp + "\"";
                                             info3.FileName = exedVisor;
                                             process3.StartInfo = info3;
                                             process3.Start();
@@ -891,7 +891,7 @@ namespace ZalsaVex
                     ProcessStartInfo info = new ProcessStartInfo
                     {
                         FileName = exedVisor,
-                        Arguments = path2
+                        Arguments = "\"" + path2 + "\""
                     };
                     Process process = new Process
                     {

@@ -54,7 +54,7 @@ namespace ZalsaVex.Clases
                     //Documento en formato A4
                     var doc = new Document(PageSize.A4.Rotate(), 10, 10, 20, 10);
                     //creador de pdf
-                    var writer = PdfWriter.GetInstance(doc, new FileStream(destino1, FileMode.Create));
+                    FileStream salida = new FileStream(destino1, FileMode.Create); var writer = PdfWriter.GetInstance(doc, salida);
 
                     doc.AddTitle("Etiquetas");
                     doc.AddCreator("MelbeTec");
@@ -360,7 +360,7 @@ namespace ZalsaVex.Clases
                     // Closing the document writes the PDF to disk. The writer is closed
                     // afterwards.
                     doc.Close();
-                    writer.Close();
+                    writer.Close(); salida.Close(); // iTextSharp.LGPLv2.Core leaves the stream open when the document closes.
                     
                 }
 

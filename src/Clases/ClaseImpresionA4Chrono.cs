@@ -50,7 +50,7 @@ namespace ZalsaVex.Clases
                 if (CrearDirectorio(dirCarpeta))
                 {
                     Document dc = new Document(PageSize.A4.Rotate(), 10f, 10f, 20f, 10f);
-                    PdfWriter pdfw = PdfWriter.GetInstance(dc, new FileStream(dirPdf, FileMode.Create));
+                    FileStream salida = new FileStream(dirPdf, FileMode.Create); PdfWriter pdfw = PdfWriter.GetInstance(dc, salida);
                     dc.AddTitle("Etiquetas");
                     dc.AddCreator("MelbeTec");
                     dc.Open();
@@ -251,7 +251,7 @@ namespace ZalsaVex.Clases
                     // The document is closed before the writer so the PDF is finished and the file
                     // stream released.
                     dc.Close();
-                    pdfw.Close();
+                    pdfw.Close(); salida.Close(); // iTextSharp.LGPLv2.Core leaves the stream open when the document closes.
 
                 }
 

@@ -68,8 +68,8 @@ namespace ZalsaVex.Clases
             // pointed at a file that does not exist.
             var dataTemp = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\ZENNERIO", carpeta), fileName);
             // The executable is given without a path, so Windows has to resolve it through its own
-            // lookup. The file path is passed unquoted.
-            var startInfo = new ProcessStartInfo { FileName = lector, Arguments = dataTemp };
+            // lookup. The file path is passed quoted, as one argument.
+            var startInfo = new ProcessStartInfo { FileName = lector, Arguments = "\"" + dataTemp + "\"" };
             var process = new Process { StartInfo = startInfo };
             // The process is started and never waited on or disposed, and the printer argument is
             // not used here.

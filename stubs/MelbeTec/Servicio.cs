@@ -126,6 +126,8 @@ namespace MelbeTec
         {
             if (string.IsNullOrWhiteSpace(e.Nombre)) throw new ArgumentException("Falta el nombre del destinatario.");
             if (string.IsNullOrWhiteSpace(e.Cpostal)) throw new ArgumentException("Falta el código postal del destinatario.");
+            foreach (var campo in typeof(Expedicion).GetFields().Where(c => c.FieldType == typeof(string) && c.GetValue(e) == null))
+                campo.SetValue(e, "");
             lock (cerrojo)
             {
                 e.IdCliente = cuenta.IdCliente;

@@ -112,7 +112,7 @@ int StartDocPrinterA(Printer *p, int level, void *docinfo)
     mkdir(dir, 0777);
     strcpy(printer, p->printer);
     for (c = printer; *c; c++) if (*c == '/' || *c == '\\' || *c == ' ') *c = '_';
-    snprintf(path, sizeof(path), "%s/%ld-%d-%s.prn", dir, (long)time(NULL), ++jobs, printer);
+    snprintf(path, sizeof(path), "%s/%ld-%06d-%s.prn", dir, (long)time(NULL), ++jobs, printer);
     p->doc = fopen(path, "wb");
     return p->doc ? jobs : 0;
 }

@@ -53,6 +53,16 @@ namespace ZalsaVex.Tests
             return mensajes;
         }
 
+        /// <summary>Clicks the dialog's button of that name.</summary>
+        public static Action<Form> Pulsar(string boton, Action<Form> antes = null)
+        {
+            return d =>
+            {
+                if (antes != null) antes(d);
+                Campo<Button>(d, boton).PerformClick();
+            };
+        }
+
         /// <summary>Answers an open-file dialog with the file at ruta.</summary>
         public static Action<Form> ElegirFichero(string ruta)
         {
