@@ -29,7 +29,12 @@ namespace ZalsaVex.Tests
         /// <summary>The files the viewer stand-in was asked to open since the last call.</summary>
         public static string[] Abiertos()
         {
-            for (int i = 0; i < 50 && !File.Exists(Visor); i++) System.Threading.Thread.Sleep(100);
+            long tamano = -1;
+            for (int i = 0; i < 50 && (!File.Exists(Visor) || new FileInfo(Visor).Length != tamano || tamano == 0); i++)
+            {
+                tamano = File.Exists(Visor) ? new FileInfo(Visor).Length : -1;
+                System.Threading.Thread.Sleep(200);
+            }
             if (!File.Exists(Visor)) return new string[0];
             string[] lineas = File.ReadAllLines(Visor);
             File.Delete(Visor);
