@@ -100,9 +100,16 @@ namespace ZalsaVex
                         Thread.Sleep(100);
                     }
                 }
-                if (File.Exists(ruta))
+                try
                 {
-                    new ClaseProcesarFicheros().ProcesarFichero(fichero, this.config, this.empresa, this.cliente);
+                    if (File.Exists(ruta))
+                    {
+                        new ClaseProcesarFicheros().ProcesarFichero(fichero, this.config, this.empresa, this.cliente);
+                    }
+                }
+                catch (Exception)
+                {
+                    // ProcesarFichero leaves a file it cannot handle where it is; the next ones go on.
                 }
             }
         }

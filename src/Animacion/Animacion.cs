@@ -53,7 +53,14 @@ namespace ZalsaVex.Animacion
                     if (cerrada) return;
                     ventana = f;
                 }
-                Application.Run(f);
+                try
+                {
+                    Application.Run(f);
+                }
+                catch (Exception)
+                {
+                    // A busy window that fails to show must not take the program down with it.
+                }
             });
             hilo.IsBackground = true;
             hilo.SetApartmentState(ApartmentState.STA);

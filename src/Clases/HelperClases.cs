@@ -69,29 +69,22 @@ namespace ZalsaVex.Clases
         public bool Intradia { get; set; }
     }
 
-    public class RemitenteEnlaces
+    /// <summary>
+    /// The sender of a linked line, which may also carry a contact and an email.
+    /// </summary>
+    public class RemitenteEnlaces : Remitente
     {
-        public String Nombre { get; set; }
-        public String Domicilio { get; set; }
-        public String CPostal { get; set; }
-        public String Poblacion { get; set; }
-        public String Provincia { get; set; }
-        public String Telefono { get; set; }
         public String Contacto { get; set; }
         public String Email { get; set; }
     }
 
-    public class DestinatarioEnlaces
+    /// <summary>
+    /// The recipient of a linked line, which may also carry a municipality, a country and a contact.
+    /// </summary>
+    public class DestinatarioEnlaces : Destinatario
     {
-        public String Nombre { get; set; }
-        public String Domicilio { get; set; }
-        public String CPostal { get; set; }
-        public String Poblacion { get; set; }
         public String Municipio { get; set; }
-        public String Provincia { get; set; }
         public String Pais { get; set; }
-        public String Telefono { get; set; }
         public String Contacto { get; set; }
-        public String Email { get; set; }
     }
 }
