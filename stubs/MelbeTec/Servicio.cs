@@ -48,6 +48,7 @@ namespace MelbeTec
 
     public class Semilla
     {
+        public string Descripcion;
         public int TamanoPagina = 20;
         public List<string> ClavesServicio;
         public List<Cuenta> Cuentas;

@@ -179,8 +179,7 @@ namespace ZalsaVex.Tests
         {
             using (Envios f = Abrir())
             {
-                Form dialogo = null;
-                string[] mensajes = Clic(f, "button5", d => { dialogo = d; Ui.Campo<Button>(d, "buttonGrabar").PerformClick(); d.Close(); });
+                string[] mensajes = Clic(f, "button5", d => { Ui.Campo<Button>(d, "buttonGrabar").PerformClick(); d.Close(); });
                 Assert.Equal(new[] { "Falta el nombre del destinatario." }, mensajes);
             }
         }
