@@ -445,8 +445,8 @@ namespace ZalsaVex
                     {
                         bool flag = false;
                         // In A4 mode, list collects the DataSets of international shipments and
-                        // list2 collects LOCAL, REGIONAL and INTERDIA shipments. Both are turned
-                        // into one combined document after the loop.
+                        // list2 collects LOCAL, REGIONAL and INTERDIA shipments. Each is turned
+                        // into its own document after the loop.
                         List<DataSet> list = new List<DataSet>();
                         List<ClaseEnvios> list2 = new List<ClaseEnvios>();
                         DialogResult res = MessageBox.Show("Desea imprimir las etiquetas seleccionadas?", "Imprimir Etiquetas de Envío", MessageBoxButtons.YesNo);

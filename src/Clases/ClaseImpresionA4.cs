@@ -754,7 +754,7 @@ namespace ZalsaVex.Clases
                             Code = etiqueta.etiqueta
                         };
                         System.Drawing.Bitmap bm = new System.Drawing.Bitmap(new MemoryStream(SkiaSharp.SKImage.FromBitmap(barcode.CreateDrawingImage(System.Drawing.Color.Black, System.Drawing.Color.White)).Encode().ToArray()));
-                        bm.Save(destino + "\\" + etiqueta.etiqueta + ".gif", ImageFormat.Gif);
+                        using (FileStream fichero = new FileStream(destino + "\\" + etiqueta.etiqueta + ".gif", FileMode.Create)) bm.Save(fichero, ImageFormat.Gif);
                     }
 
                     //texto de reembolso

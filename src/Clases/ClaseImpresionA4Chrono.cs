@@ -42,9 +42,9 @@ namespace ZalsaVex.Clases
                 //En Vista y en win 7 el MyDocuments está en AppData... asi que mejor carpeta documentos denmi aplicacion
                 string dirCarpeta = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\ZENNERIO\Etiquetas";
 
-                // The name is precise only to the second, so two calls in the same second get the
-                // same path and FileMode.Create overwrites the earlier file.
-                string dirPdf = Path.Combine(dirCarpeta, DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf");  //mejor nombre fecha hora para que no se repita
+                // The name goes down to the millisecond, so it never matches the one that
+                // ClaseImpresionA4 gives the national labels of the same batch.
+                string dirPdf = Path.Combine(dirCarpeta, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".pdf");  //mejor nombre fecha hora para que no se repita
                 // If the folder cannot be created, nothing is written, but the path is still
                 // returned.
                 if (CrearDirectorio(dirCarpeta))
@@ -428,7 +428,7 @@ namespace ZalsaVex.Clases
                         code.Code = codbarra;
                         code.BarHeight = 80;
                         System.Drawing.Bitmap bm = new System.Drawing.Bitmap(new MemoryStream(SkiaSharp.SKImage.FromBitmap(code.CreateDrawingImage(System.Drawing.Color.Black, System.Drawing.Color.White)).Encode().ToArray()));
-                        bm.Save(ruta + "\\" + codbarra + ".gif", ImageFormat.Gif);
+                        using (FileStream fichero = new FileStream(ruta + "\\" + codbarra + ".gif", FileMode.Create)) bm.Save(fichero, ImageFormat.Gif);
                     }
                     iTextSharp.text.Image codigoBarras = iTextSharp.text.Image.GetInstance(ruta + "\\" + codbarra+ ".gif");
                     codigoBarras.BorderWidth = 0;

@@ -11,13 +11,17 @@ namespace ZalsaVex.Clases
         public static void imprimirEtiquetas(string etiqueta, ZalsaVex.Clases.Clases.Configuracion config, Usuario empresa)
         {
             ServiciopúblicodeMelbeTecClientes webService = new ServiciopúblicodeMelbeTecClientes();
-            RespuestaEtiqueta respuesta = webService.GetEtiquetaCTT(empresa.clienteId, empresa.userId, empresa.password, etiqueta);
-            if (respuesta.Respuesta != TipoRespuesta.OK)
+            // One label per parcel: the shipment's labels are taken, and each is fetched and printed.
+            foreach (EtiquetaV2 bulto in webService.GetEtiquetasV2(empresa.clienteId, empresa.userId, empresa.password, etiqueta))
             {
-                throw new Exception(respuesta.Mensaje);
+                RespuestaEtiqueta respuesta = webService.GetEtiquetaCTT(empresa.clienteId, empresa.userId, empresa.password, bulto.etiqueta);
+                if (respuesta.Respuesta != TipoRespuesta.OK)
+                {
+                    throw new Exception(respuesta.Mensaje);
+                }
+                ClaseImpresion.CrearArchivo(respuesta.Etiqueta);
+                ClaseImpresion.ImprimirArchivo(config.claseCliente.impresora);
             }
-            ClaseImpresion.CrearArchivo(respuesta.Etiqueta);
-            ClaseImpresion.ImprimirArchivo(config.claseCliente.impresora);
         }
     }
 }

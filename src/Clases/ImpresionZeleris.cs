@@ -12,13 +12,17 @@ namespace ZalsaVex.Clases
         public static void imprimirEtiquetas(string etiqueta, ZalsaVex.Clases.Clases.Configuracion config, Usuario empresa)
         {
             ServiciopúblicodeMelbeTecClientes webService = new ServiciopúblicodeMelbeTecClientes();
-            etiquetaexp respuesta = webService.GetEtiquetaZeleris(empresa.clienteId, empresa.userId, empresa.password, etiqueta);
-            if (!string.IsNullOrEmpty(respuesta.error))
+            // One label per parcel: the shipment's labels are taken, and each is fetched and printed.
+            foreach (EtiquetaV2 bulto in webService.GetEtiquetasV2(empresa.clienteId, empresa.userId, empresa.password, etiqueta))
             {
-                throw new Exception(respuesta.error);
+                etiquetaexp respuesta = webService.GetEtiquetaZeleris(empresa.clienteId, empresa.userId, empresa.password, bulto.etiqueta);
+                if (!string.IsNullOrEmpty(respuesta.error))
+                {
+                    throw new Exception(respuesta.error);
+                }
+                ClaseImpresion.CrearArchivo(respuesta.epl);
+                ClaseImpresion.ImprimirArchivo(config.claseCliente.impresora);
             }
-            ClaseImpresion.CrearArchivo(respuesta.epl);
-            ClaseImpresion.ImprimirArchivo(config.claseCliente.impresora);
         }
     }
 }

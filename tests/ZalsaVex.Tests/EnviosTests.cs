@@ -202,7 +202,7 @@ namespace ZalsaVex.Tests
         [Fact]
         public void ImprimeEtiquetasEplPorTransportista()
         {
-            string nacional = Poner("Nacional", "46980", bultos: 2), internacional = Poner("Internacional", "75001", "FR"), ctt = Poner("Portugal", "1000-001", "PT"), zeleris = Poner("Baleares", "07001");
+            string nacional = Poner("Nacional", "46980", bultos: 2), internacional = Poner("Internacional", "75001", "FR"), ctt = Poner("Portugal", "1000-001", "PT", 2), zeleris = Poner("Baleares", "07001", bultos: 3);
             using (Envios f = Abrir())
             {
                 Clic(f, "button1");
@@ -210,15 +210,19 @@ namespace ZalsaVex.Tests
                 Assert.Equal(new[] { "Desea imprimir las etiquetas seleccionadas?" }, Clic(f, "button3", null, DialogResult.Yes));
             }
             string[] trabajos = Entorno.Impresos();
-            // Each label goes with ImagenVx.txt, the print command, after it.
-            Assert.Equal(10, trabajos.Length);
+            // Each parcel's label goes with ImagenVx.txt, the print command, after it.
+            Assert.Equal(16, trabajos.Length);
             Assert.All(trabajos.Where((t, i) => i % 2 == 1), t => Assert.Equal("P1", t.Trim()));
             string[] etiquetas = trabajos.Where((t, i) => i % 2 == 0).ToArray();
             Assert.Contains(etiquetas, t => t.Contains("\"Nacional\"") && t.Contains("\"" + nacional + "\"") && t.Contains("BULTOS: 1/2"));
             Assert.Contains(etiquetas, t => t.Contains("Nacional") && t.Contains("BULTOS: 2/2"));
             Assert.Contains(etiquetas, t => t.Contains("INTERNACIONAL FR") && t.Contains(internacional));
-            Assert.Contains(etiquetas, t => t.Contains("CTT") && t.Contains(ctt));
-            Assert.Contains(etiquetas, t => t.Contains("ZELERIS") && t.Contains(zeleris));
+            foreach (var red in new[] { Tuple.Create("CTT", ctt), Tuple.Create("ZELERIS", zeleris) })
+            {
+                string[] bultos = servidor.Servicio.GetEtiquetas("1001", "demo", "demo", red.Item2);
+                for (int i = 0; i < bultos.Length; i++)
+                    Assert.Contains(etiquetas, t => t.Contains(red.Item1) && t.Contains(bultos[i]) && t.Contains("BULTO " + (i + 1) + "/" + bultos.Length));
+            }
         }
 
         [Fact]
@@ -233,7 +237,10 @@ namespace ZalsaVex.Tests
         [Fact]
         public void ImprimeEtiquetasA4EnLaPosicionElegida()
         {
-            string nacional = Poner("Nacional", "46980"), internacional = Poner("Internacional", "75001", "FR");
+            string nacional = Poner("Nacional", "46980", bultos: 2), internacional = Poner("Internacional", "75001", "FR");
+            string[] codigos = servidor.Servicio.GetEtiquetas("1001", "demo", "demo", nacional).Concat(new[] { internacional }).ToArray();
+            string gifs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ZENNERIO", "Etiquetas", "Codigos");
+            foreach (string codigo in codigos) File.Delete(Path.Combine(gifs, codigo + ".gif"));
             using (Envios f = Abrir(new ClaseCliente { impresora = "Etiquetas", a4 = "SI", lectorPdf = "Acrobat Reader" }))
             {
                 Clic(f, "button1");
@@ -241,10 +248,21 @@ namespace ZalsaVex.Tests
                 Clic(f, "button3", Ui.Pulsar("buttonAceptar", d => Ui.Campo<RadioButton>(d, "radio3").Checked = true), DialogResult.Yes);
                 Assert.Equal(3, Posicion.inicio);
             }
-            string[] abiertos = Entorno.Abiertos();
-            Assert.Equal(2, abiertos.Length);
-            Assert.All(abiertos, a => Assert.StartsWith("%PDF", File.ReadAllText(a.Substring("Acrobat.exe ".Length))));
+            // The national and the international labels are two documents, each in its own file.
+            string[] pdfs = Entorno.Abiertos().Select(a => a.Substring("Acrobat.exe ".Length)).ToArray();
+            Assert.Equal(2, pdfs.Distinct().Count());
+            string[] textos = pdfs.Select(Texto).ToArray();
+            Assert.All(codigos.Take(2), c => Assert.Contains(c, textos[0]));
+            Assert.Contains("Cod: " + internacional, textos[1]);
+            Assert.All(codigos, c => Assert.True(File.Exists(Path.Combine(gifs, c + ".gif"))));
             Assert.Empty(Entorno.Impresos());
+        }
+
+        /// <summary>The text that the pages of a PDF show.</summary>
+        static string Texto(string pdf)
+        {
+            var lector = new iTextSharp.text.pdf.PdfReader(pdf);
+            return string.Concat(Enumerable.Range(1, lector.NumberOfPages).Select(p => System.Text.Encoding.GetEncoding(1252).GetString(lector.GetPageContent(p))));
         }
 
         [Fact]
