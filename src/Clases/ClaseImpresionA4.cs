@@ -148,9 +148,10 @@ namespace ZalsaVex.Clases
                         tabla.AddCell(dd);
                     }
 
-                    // Position 4 is laid out like position 3, but four trailing cells follow the
-                    // 260-point cell. Two complete the top row and two fill the left column and
-                    // gap of the next row, so the first label lands bottom right.
+                    // Position 4 is laid out like position 3, but seven trailing cells follow the
+                    // 260-point cell. Two complete the top row, three make the spacer row that slot
+                    // 3 would add, and two fill the left column and gap of the bottom row, so the
+                    // first label lands bottom right.
                     if (position == 4)
                     {
                         var dc = new Paragraph(" ", fontuid);
@@ -183,6 +184,9 @@ namespace ZalsaVex.Clases
                         tabla.AddCell(dd);
                         tabla.AddCell(dd);
                         tabla.AddCell(dd);
+                        tabla.AddCell(dd);
+                        tabla.AddCell(dd);
+                        tabla.AddCell(dd);
                     }
 
                     // From here numconsecutivo is the slot (1-4) the next label takes on the page.
@@ -206,9 +210,11 @@ namespace ZalsaVex.Clases
                             tablaEtiqueta.DefaultCell.Border = Rectangle.NO_BORDER;
                             tablaEtiqueta.WidthPercentage = 45;
 
-                            // The built label is placed whether or not CrearEtiqueta reports an
-                            // error, because its returned message is not read here.
-                            CrearEtiqueta(item, numcol, env.esRetorno, env.datos.Tipo == "R", ref tablaEtiqueta);
+                            // If CrearEtiqueta reports an error, the whole print ends with "ERROR".
+                            if (CrearEtiqueta(item, numcol, env.esRetorno, env.datos.Tipo == "R", ref tablaEtiqueta) != "OK")
+                            {
+                                return "ERROR";
+                            }
 
                             // Runs after the label is built but before it is placed. doc.NewPage
                             // only takes effect once something is added afterwards.
