@@ -27,7 +27,7 @@ namespace ZalsaVex.Clases
         /// <summary>
         /// position picks the first slot to fill (1 to 4). Any other value adds no padding, and
         /// labels then start at slot counter "position". The result is the PDF path, or "ERROR" if
-        /// anything throws.
+        /// anything throws or a label cannot be built.
         /// </summary>
         public static string Imprimir(List<DataSet> datos, int position, Usuario _empresa)
         {
@@ -106,9 +106,9 @@ namespace ZalsaVex.Clases
                         tablaPrincipal.AddCell(cellVacio); tablaPrincipal.AddCell(cellVacio); tablaPrincipal.AddCell(cellVacio);
                         // fila 2
                         cellVacio = new PdfPCell(new Phrase(espacioEnBlanco)); cellVacio.HorizontalAlignment = 0; cellVacio.BorderWidth = 0; cellVacio.BorderWidthBottom = 0; cellVacio.BorderWidthTop = 0; cellVacio.BorderWidthRight = 0;
-                        // For slot 4 the tall cell replaces the top labels. The four blank cells
-                        // after it complete that row and fill the left and spacer columns of the
-                        // bottom row, so the first label goes on the bottom right.
+                        // For slot 4 the tall cell replaces the top labels. The blank cells after
+                        // it complete that row, add the blank spacing row and fill the left and
+                        // spacer columns of the bottom row, so the first label goes on the bottom right.
                         cellVacio.FixedHeight = 260f;
                         tablaPrincipal.AddCell(cellVacio);
                         // en la ultima columna de la fila dos
@@ -116,6 +116,7 @@ namespace ZalsaVex.Clases
                         tablaPrincipal.AddCell(cellVacio); tablaPrincipal.AddCell(cellVacio);
 
                         cellVacio = new PdfPCell(new Phrase(espacioEnBlanco)); cellVacio.HorizontalAlignment = 0; cellVacio.BorderWidth = 0; cellVacio.BorderWidthBottom = 0; cellVacio.BorderWidthTop = 0; cellVacio.BorderWidthRight = 0;
+                        tablaPrincipal.AddCell(cellVacio); tablaPrincipal.AddCell(cellVacio); tablaPrincipal.AddCell(cellVacio);
                         tablaPrincipal.AddCell(cellVacio); tablaPrincipal.AddCell(cellVacio);
                     }
 
@@ -139,7 +140,10 @@ namespace ZalsaVex.Clases
                             tablaEtiqueta.WidthPercentage = 45;
 
                             //obtenemos los datos de la etiqueta por método
-                            CrearEtiqueta(reader, ref tablaEtiqueta);
+                            if (CrearEtiqueta(reader, ref tablaEtiqueta) != "OK")
+                            {
+                                return "ERROR";
+                            }
 
                             //si debemos separar hojas en hojas distintas
                             if (separa)
