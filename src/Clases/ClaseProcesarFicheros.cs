@@ -171,24 +171,25 @@ namespace ZalsaVex.Clases
                     if (!enviado)
                     {
                         procesado = false;
-                        // Move throws if a file with the same name is already in the target
-                        // folder. The outer catch then returns false and the source file stays
-                        // where it is.
+                        // A file of the same name already in the target folder is replaced, as
+                        // Move would throw and leave the source where it is.
                         if (CrearDirectorio())
                         {
+                            File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados con errores", fichero));
                             File.Move(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero), Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados con errores", fichero));
+                            // After a successful move the source no longer exists, and File.Delete on
+                            // a missing file does not throw.
+                            File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero));
                         }
-                        // After a successful move the source no longer exists, and File.Delete on
-                        // a missing file does not throw.
-                        File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero));
                     }
                     else
                     {
                         if (CrearDirectorio())
                         {
+                            File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados", fichero));
                             File.Move(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero), Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados", fichero));
+                            File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero));
                         }
-                        File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero));
                     }
 
                 }

@@ -107,6 +107,14 @@ namespace ZalsaVex.Tests
                 Assert.Equal(new[] { "bueno.csv", "malo.csv" }, servidor.Servicio.Ficheros.OrderBy(x => x));
                 var envios = servidor.Servicio.GetExpedicionesEstadosV2(new Ws.Login { ClientId = "1001", UserId = "demo", Password = "demo" }, "Ana", "", "");
                 Assert.Equal("A-9", Assert.Single(envios).albaran);
+
+                // The next day's files come with the same names and replace those already moved.
+                File.WriteAllText(Path.Combine(carpeta, "bueno.csv"), "Yo;Calle;Valencia;Valencia;46001;960;Ana;Calle Sol 2;Paterna;Valencia;46980;600;;A-10;1;2;0;N;\n");
+                File.WriteAllText(Path.Combine(carpeta, "malo.csv"), "sin columnas\n");
+                for (int i = 0; i < 100 && Directory.GetFiles(carpeta).Length > 0; i++) Thread.Sleep(100);
+                Assert.Empty(Directory.GetFiles(carpeta));
+                Assert.Contains("A-10", File.ReadAllText(Path.Combine(carpeta, "Procesados", "bueno.csv")));
+                Assert.Equal("sin columnas\n", File.ReadAllText(Path.Combine(carpeta, "Procesados con errores", "malo.csv")));
             }
         }
     }
