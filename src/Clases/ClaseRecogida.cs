@@ -14,8 +14,8 @@ namespace ZalsaVex.Clases
             String registro = "";
 
             registro = registro + fecha + "#"; 
-            registro = registro + "1000" + "#";
-            registro = registro + "1800" + "#";
+            registro = registro + horadesde + "#";
+            registro = registro + horahasta + "#";
             registro = registro + "" + "#";
             registro = registro + "" + "#";
             registro = registro + Max(referencia, 30) + "#";
