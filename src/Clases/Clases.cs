@@ -436,6 +436,7 @@ namespace ZalsaVex.Clases
                 }
                 else
                 {
+                    claseCliente = new ClaseCliente();
                     claseCliente.tipoFicheroEstandar= true;
                 }
                 if (!tipoFichero)
@@ -563,7 +564,7 @@ namespace ZalsaVex.Clases
                 File.Delete(fichero);
 
                 StringBuilder sb = new StringBuilder();
-                sb.AppendLine("<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?>");
+                sb.AppendLine("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
                 sb.AppendLine("<CONFIGURACION>");
                 sb.AppendLine("   <PARAMETROS>");
                 // Escape turns quotes, ampersands and angle brackets into entities so that a value

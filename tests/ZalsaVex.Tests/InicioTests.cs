@@ -55,6 +55,16 @@ namespace ZalsaVex.Tests
         }
 
         [Fact]
+        public void UnaConfiguracionVaciaPideLaCuenta()
+        {
+            Directory.CreateDirectory(Zennerio);
+            File.WriteAllText(Path.Combine(Zennerio, "ConfigVx.json"), "");
+            Principal principal = null;
+            Ui.Responder(() => principal = Program.Iniciar(), Cuenta("1001", "demo", "demo"));
+            using (principal) Assert.Equal("ZalsaVex - Ferretería Levante S.L. (1001)", principal.Text);
+        }
+
+        [Fact]
         public void CuentaRechazadaSeRevisaOTermina()
         {
             string[] mensajes = null;
