@@ -127,6 +127,9 @@ namespace ZalsaVex
                 }
                 catch
                 {
+                    animacion.Close();
+                    this.dataGridView1.DataSource = null;
+                    MessageBox.Show("Ha habido un error consultando el web service.");
                 }
                 finally
                 {

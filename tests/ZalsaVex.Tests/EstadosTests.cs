@@ -35,6 +35,10 @@ namespace ZalsaVex.Tests
                 string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "VX", "1.pdf");
                 Assert.Equal("%PDF", File.ReadAllText(pdf).Substring(0, 4));
                 Assert.Equal(new[] { "chrome.exe " + pdf }, Entorno.Abiertos());
+
+                Entorno.Servicio().Stop();
+                Assert.Equal(new[] { "Ha habido un error consultando el web service." }, Ui.Responder(() => Ui.Campo<Button>(f, "button1").PerformClick()));
+                Assert.Equal(0, grid.Rows.Count);
             }
         }
 
