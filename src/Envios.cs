@@ -195,7 +195,7 @@ namespace ZalsaVex
 
                                 this.contPaginas.Text = resul.totalPaginas.ToString();
                                 this.contEnvios.Text = resul.totalregistros.ToString();
-                                this.paginaActual = (int)resul.paginaActual;
+                                this.paginaActual = resul.paginaActual;
                                 this.contPaginaActual.Text = this.paginaActual.ToString();
                                 break;
                         }

@@ -72,20 +72,20 @@ namespace ZalsaVex
                 foreach (ZalsaVex.Ws.ExpedicionesEstadosV2 expedicionesEstadosV2 in estados)
                 {
                     DataRow row = table.NewRow();
-                    row[0] = (object)expedicionesEstadosV2.fecha;
-                    row[1] = (object) expedicionesEstadosV2.etiquetaVx;
-                    row[2] = (object) expedicionesEstadosV2.albaran;
-                    row[3] = (object) expedicionesEstadosV2.destinatario;
-                    row[4] = (object) expedicionesEstadosV2.domicilio;
-                    row[5] = (object) expedicionesEstadosV2.poblacion;
-                    row[6] = (object) expedicionesEstadosV2.bultos;
-                    row[7] = (object) expedicionesEstadosV2.estado;
-                    row[8] = (object) expedicionesEstadosV2.fechaestado;
-                    row[9] = (object) expedicionesEstadosV2.pod;
+                    row[0] = expedicionesEstadosV2.fecha;
+                    row[1] = expedicionesEstadosV2.etiquetaVx;
+                    row[2] = expedicionesEstadosV2.albaran;
+                    row[3] = expedicionesEstadosV2.destinatario;
+                    row[4] = expedicionesEstadosV2.domicilio;
+                    row[5] = expedicionesEstadosV2.poblacion;
+                    row[6] = expedicionesEstadosV2.bultos;
+                    row[7] = expedicionesEstadosV2.estado;
+                    row[8] = expedicionesEstadosV2.fechaestado;
+                    row[9] = expedicionesEstadosV2.pod;
                     table.Rows.Add(row);
                 }
 
-                this.dataGridView1.DataSource = (object)table;
+                this.dataGridView1.DataSource = table;
                 // Widths are set by index after DataSource is assigned, because the grid generates
                 // its columns from the table only at that point.
                 this.dataGridView1.Columns[6].Width = 50;
@@ -327,7 +327,7 @@ namespace ZalsaVex
             this.button1.Name = "button1";
             this.button1.Size = new Size(121, 40);
             this.button1.TabIndex = 7;
-            this.button1.Tag = (object) "";
+            this.button1.Tag = "";
             this.button1.Text = "Consultar";
             this.button1.TextAlign = ContentAlignment.MiddleLeft;
             this.button1.UseVisualStyleBackColor = true;
