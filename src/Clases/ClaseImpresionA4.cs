@@ -35,9 +35,9 @@ namespace ZalsaVex.Clases
         {
             // Only used to build the spacer cells. The 24-point size of the space character sets
             // the height of each spacer row.
-            var customfont12 = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
-            var fontuid = new Font(customfont12, 24, iTextSharp.text.Font.BOLD, BaseColor.Black);
-            var fontcab1 = new Font(customfont12, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+            var helveticaNegrita = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
+            var fuenteEspacio = new Font(helveticaNegrita, 24, iTextSharp.text.Font.BOLD, BaseColor.Black);
+            var fontcab1 = new Font(helveticaNegrita, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
 
             string mensaje;
@@ -72,7 +72,7 @@ namespace ZalsaVex.Clases
                     tabla.SetWidths(columnWidths1);
 
                     tabla.SpacingAfter = 10;
-                    var dd =new PdfPCell(new Phrase(new Paragraph(" ")));
+                    var celda =new PdfPCell(new Phrase(new Paragraph(" ")));
 
                     // Pre-fills cells so the first label lands in the chosen slot. The table has
                     // three columns: two wide label columns with a thin gap column between them.
@@ -83,28 +83,28 @@ namespace ZalsaVex.Clases
                         // Position 2 takes five filler cells: a full spacer row, then the left
                         // label column and the gap. The first label then goes in the right column
                         // of the top row.
-                        dd = new PdfPCell(new Phrase(new Paragraph(" ", fontuid)));
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
+                        celda = new PdfPCell(new Phrase(new Paragraph(" ", fuenteEspacio)));
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
 
                         //columna1
-                        tabla.AddCell(dd);
+                        tabla.AddCell(celda);
                         // The same cell instance is added more than once. Each AddCell places it
                         // as a separate cell in the table.
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
 
                         //columna2
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
                     }
 
                     // Position 3 takes a spacer row, then a 260-point empty cell standing in for
@@ -112,40 +112,40 @@ namespace ZalsaVex.Clases
                     // opens the bottom row with its own spacer row.
                     if (position == 3)
                     {
-                        var dc = new Paragraph(" ", fontuid);
-                        dd = new PdfPCell(dc);
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
+                        var espacio = new Paragraph(" ", fuenteEspacio);
+                        celda = new PdfPCell(espacio);
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
 
                         //columna1
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
 
-                        dd = new PdfPCell(dc);
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
+                        celda = new PdfPCell(espacio);
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
                         // The 260-point height keeps the empty top row as tall as a printed label,
                         // so the next label drops to the bottom half of the page.
-                        dd.FixedHeight = 260;
+                        celda.FixedHeight = 260;
 
                         //columna2
-                        tabla.AddCell(dd);
+                        tabla.AddCell(celda);
 
-                        dd = new PdfPCell(new Phrase(new Paragraph(" ", fontuid)));
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
+                        celda = new PdfPCell(new Phrase(new Paragraph(" ", fuenteEspacio)));
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
                     }
 
                     // Position 4 is laid out like position 3, but seven trailing cells follow the
@@ -154,39 +154,39 @@ namespace ZalsaVex.Clases
                     // first label lands bottom right.
                     if (position == 4)
                     {
-                        var dc = new Paragraph(" ", fontuid);
-                        dd = new PdfPCell(dc);
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
+                        var espacio = new Paragraph(" ", fuenteEspacio);
+                        celda = new PdfPCell(espacio);
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
 
-                        dd = new PdfPCell(dc);
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
-                        dd.FixedHeight = 260;
-                        tabla.AddCell(dd);
+                        celda = new PdfPCell(espacio);
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
+                        celda.FixedHeight = 260;
+                        tabla.AddCell(celda);
 
-                        dd = new PdfPCell(new Phrase(new Paragraph(" ", fontuid)));
-                        dd.HorizontalAlignment = 0;
-                        dd.BorderWidth = 0;
-                        dd.BorderWidthBottom = 0;
-                        dd.BorderWidthTop = 0;
-                        dd.BorderWidthRight = 0;
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
-                        tabla.AddCell(dd);
+                        celda = new PdfPCell(new Phrase(new Paragraph(" ", fuenteEspacio)));
+                        celda.HorizontalAlignment = 0;
+                        celda.BorderWidth = 0;
+                        celda.BorderWidthBottom = 0;
+                        celda.BorderWidthTop = 0;
+                        celda.BorderWidthRight = 0;
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
+                        tabla.AddCell(celda);
                     }
 
                     // From here numconsecutivo is the slot (1-4) the next label takes on the page.
@@ -226,75 +226,75 @@ namespace ZalsaVex.Clases
                             //generar nueva pagina y asignar a la tabla de nuevo las dos primeras columnas
                             if (numconsecutivo ==1)
                             {
-                                dd = new PdfPCell(new Phrase(new Paragraph(" ", fontuid)));
-                                dd.HorizontalAlignment = 0;
-                                dd.BorderWidth = 0;
-                                dd.BorderWidthBottom = 0;
-                                dd.BorderWidthTop = 0;
-                                dd.BorderWidthRight = 0;
+                                celda = new PdfPCell(new Phrase(new Paragraph(" ", fuenteEspacio)));
+                                celda.HorizontalAlignment = 0;
+                                celda.BorderWidth = 0;
+                                celda.BorderWidthBottom = 0;
+                                celda.BorderWidthTop = 0;
+                                celda.BorderWidthRight = 0;
 
                                 //columna1
-                                tabla.AddCell(dd);
-                                tabla.AddCell(dd);
-                                tabla.AddCell(dd);
+                                tabla.AddCell(celda);
+                                tabla.AddCell(celda);
+                                tabla.AddCell(celda);
 
                                 //columna2
-                                dd = new PdfPCell(tablaEtiqueta);
-                                dd.HorizontalAlignment = 0;
-                                dd.BorderWidthBottom = 1;
-                                tabla.AddCell(dd);
+                                celda = new PdfPCell(tablaEtiqueta);
+                                celda.HorizontalAlignment = 0;
+                                celda.BorderWidthBottom = 1;
+                                tabla.AddCell(celda);
                                 tabla.SpacingAfter = 10;
                                 //columna3
-                                dd = new PdfPCell(new Phrase(new Paragraph(" ", fontuid)));
-                                dd.HorizontalAlignment = 0;
-                                dd.BorderWidth = 0;
-                                dd.BorderWidthBottom = 0;
-                                dd.BorderWidthTop = 0;
-                                dd.BorderWidthRight = 0;
-                                tabla.AddCell(dd);
+                                celda = new PdfPCell(new Phrase(new Paragraph(" ", fuenteEspacio)));
+                                celda.HorizontalAlignment = 0;
+                                celda.BorderWidth = 0;
+                                celda.BorderWidthBottom = 0;
+                                celda.BorderWidthTop = 0;
+                                celda.BorderWidthRight = 0;
+                                tabla.AddCell(celda);
                             }
 
                             // Slots 2 and 4 take only the third column, which completes the row
                             // opened by slot 1 or slot 3.
                             if (numconsecutivo == 2 || numconsecutivo == 4)
                             {
-                                dd = new PdfPCell(tablaEtiqueta);
-                                dd.HorizontalAlignment = 0;
-                                dd.BorderWidthBottom = 1;
-                                tabla.AddCell(dd);
+                                celda = new PdfPCell(tablaEtiqueta);
+                                celda.HorizontalAlignment = 0;
+                                celda.BorderWidthBottom = 1;
+                                tabla.AddCell(celda);
                                 tabla.SpacingAfter = 10;
                             }
 
                             // Slot 3 repeats slot 1 to open the bottom row of the page.
                             if (numconsecutivo == 3)
                             {
-                                dd = new PdfPCell(new Phrase(new Paragraph(" ", fontuid)));
-                                dd.HorizontalAlignment = 0;
-                                dd.BorderWidth = 0;
-                                dd.BorderWidthBottom = 0;
-                                dd.BorderWidthTop = 0;
-                                dd.BorderWidthRight = 0;
+                                celda = new PdfPCell(new Phrase(new Paragraph(" ", fuenteEspacio)));
+                                celda.HorizontalAlignment = 0;
+                                celda.BorderWidth = 0;
+                                celda.BorderWidthBottom = 0;
+                                celda.BorderWidthTop = 0;
+                                celda.BorderWidthRight = 0;
 
                                 //columna1
-                                tabla.AddCell(dd);
-                                tabla.AddCell(dd);
-                                tabla.AddCell(dd);
+                                tabla.AddCell(celda);
+                                tabla.AddCell(celda);
+                                tabla.AddCell(celda);
 
                                 //columna2
-                                dd = new PdfPCell(tablaEtiqueta);
-                                dd.HorizontalAlignment = 0;
-                                dd.BorderWidthBottom = 1;
-                                tabla.AddCell(dd);
+                                celda = new PdfPCell(tablaEtiqueta);
+                                celda.HorizontalAlignment = 0;
+                                celda.BorderWidthBottom = 1;
+                                tabla.AddCell(celda);
                                 tabla.SpacingAfter = 10;
 
                                 //columna3
-                                dd = new PdfPCell(new Phrase(new Paragraph(" ", fontuid)));
-                                dd.HorizontalAlignment = 0;
-                                dd.BorderWidth = 0;
-                                dd.BorderWidthBottom = 0;
-                                dd.BorderWidthTop = 0;
-                                dd.BorderWidthRight = 0;
-                                tabla.AddCell(dd);
+                                celda = new PdfPCell(new Phrase(new Paragraph(" ", fuenteEspacio)));
+                                celda.HorizontalAlignment = 0;
+                                celda.BorderWidth = 0;
+                                celda.BorderWidthBottom = 0;
+                                celda.BorderWidthTop = 0;
+                                celda.BorderWidthRight = 0;
+                                tabla.AddCell(celda);
                             }
 
                             // After slot 4 the page is complete. The finished table is written and
@@ -336,27 +336,27 @@ namespace ZalsaVex.Clases
                         // the label out.
                         if(numconsecutivo == 2)
                         {
-                            dd = new PdfPCell(new Phrase(new Paragraph(" ")));
-                            dd.HorizontalAlignment = 0;
-                            dd.BorderWidth = 0;
-                            dd.BorderWidthBottom = 0;
-                            dd.BorderWidthTop = 0;
-                            dd.BorderWidthRight = 0;
-                            tabla.AddCell(dd);
+                            celda = new PdfPCell(new Phrase(new Paragraph(" ")));
+                            celda.HorizontalAlignment = 0;
+                            celda.BorderWidth = 0;
+                            celda.BorderWidthBottom = 0;
+                            celda.BorderWidthTop = 0;
+                            celda.BorderWidthRight = 0;
+                            tabla.AddCell(celda);
                         }
 
                         // The last label sat in slot 3, in the left column of the bottom row.
                         // Blank cells are added after it for the remaining columns.
                         if (numconsecutivo == 4)
                         {
-                            dd = new PdfPCell(new Phrase(new Paragraph(" ")));
-                            dd.HorizontalAlignment = 0;
-                            dd.BorderWidth = 0;
-                            dd.BorderWidthBottom = 0;
-                            dd.BorderWidthTop = 0;
-                            dd.BorderWidthRight = 0;
-                            tabla.AddCell(dd);
-                            tabla.AddCell(dd);
+                            celda = new PdfPCell(new Phrase(new Paragraph(" ")));
+                            celda.HorizontalAlignment = 0;
+                            celda.BorderWidth = 0;
+                            celda.BorderWidthBottom = 0;
+                            celda.BorderWidthTop = 0;
+                            celda.BorderWidthRight = 0;
+                            tabla.AddCell(celda);
+                            tabla.AddCell(celda);
                         }
                         // When the last page ended exactly on slot 4, this adds a fresh table with
                         // no rows.
@@ -397,8 +397,8 @@ namespace ZalsaVex.Clases
             // When this flag is set, sender and recipient swap places throughout the label. The
             // route block then also uses the sender's postcode and town.
             Boolean crearEtiquetaDevolucion = EsRecogida | esRetorno;
-            string bbb = Envio.BaseEnvio;
-            string ccc = Envio.Comarca;
+            string baseEnvio = Envio.BaseEnvio;
+            string ruta = Envio.Comarca;
 
             // For cash-on-delivery and return services, base and route come from the web service,
             // looked up by the sender's postcode, instead of from the shipment. This call sits
@@ -408,8 +408,8 @@ namespace ZalsaVex.Clases
                 var ws = new ServiciopúblicodeMelbeTecClientes();
                 var res = ws.GetBaseRutaCodigoPostal("CLAVE_SERVICIO", Envio.CpostalRemitente);
 
-                bbb = res.LaBase;
-                ccc = res.LaRuta;
+                baseEnvio = res.LaBase;
+                ruta = res.LaRuta;
                 // Forcing the flag here means REEMBOLSO and DEVOLUCION labels also print with
                 // sender and recipient swapped, even when the shipment itself is neither a return
                 // nor a pickup.
@@ -427,28 +427,26 @@ namespace ZalsaVex.Clases
             try
             {
                 
-                var customfont122 = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
-                var fontegbc = new Font(customfont122, 32, iTextSharp.text.Font.NORMAL, BaseColor.White);
+                var helveticaNegrita = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
 
 
-                var fonteuwtuecc = BaseFont.CreateFont(BaseFont.COURIER, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
 
-                var fonteuwtuec = new Font(customfont122, 18, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                var fuente18Negrita = new Font(helveticaNegrita, 18, iTextSharp.text.Font.BOLD, BaseColor.Black);
 
                 //FUENTE NORMAL
-                var customfont55 = new Font(customfont122, 14, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                var fuente14 = new Font(helveticaNegrita, 14, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                 //FUENTE NEGRITA
-                var customfont54 = new Font(customfont122, 14, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                var fuente14Negrita = new Font(helveticaNegrita, 14, iTextSharp.text.Font.BOLD, BaseColor.Black);
 
                 //SOBRE REMITENTE Y DESTINO
-                var customfont52 = new Font(customfont122, 10, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                var fuente10 = new Font(helveticaNegrita, 10, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                 //TEXTO DE  REMITENTE Y DESTINO
-                var customfont51 = new Font(customfont122, 10, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                var fuente10Negrita = new Font(helveticaNegrita, 10, iTextSharp.text.Font.BOLD, BaseColor.Black);
 
                 //FUENTE PARA LA LETRA CHIQUITA
-                var customfont53 = new Font(customfont122, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                var fuente8 = new Font(helveticaNegrita, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                 //imagen logo
                 Image logovx = Image.GetInstance(Path.Combine(Environment.CurrentDirectory, "LogoVx.jpg"));
@@ -482,106 +480,106 @@ namespace ZalsaVex.Clases
                 tablamedioa.WidthPercentage = 100;
 
                 //NOMBRE DEL DESTINATARIO O REMITENTE
-                var cc = new Paragraph(!crearEtiquetaDevolucion ? Envio.NombreDestinatario : Envio.NombreRemitente, customfont54);
-                cc.Alignment = Element.ALIGN_LEFT;
-                var aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa.AddCell(aaa);
+                var parrafo = new Paragraph(!crearEtiquetaDevolucion ? Envio.NombreDestinatario : Envio.NombreRemitente, fuente14Negrita);
+                parrafo.Alignment = Element.ALIGN_LEFT;
+                var celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa.AddCell(celda);
 
                 //FALDON DESTINATARIO O REMITENTE  - IZQ ARRIBA
-                cc = new Paragraph(!crearEtiquetaDevolucion ? Envio.DomicilioDestinatario : Envio.DomicilioRemitente, customfont53);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph(!crearEtiquetaDevolucion ? Envio.DomicilioDestinatario : Envio.DomicilioRemitente, fuente8);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa.AddCell(celda);
 
-                cc = new Paragraph(!crearEtiquetaDevolucion ? Envio.CpostalDestinatario + " " + Envio.PoblacionDestinatario : Envio.CpostalRemitente + " " + Envio.PoblacionRemitente, customfont53);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph(!crearEtiquetaDevolucion ? Envio.CpostalDestinatario + " " + Envio.PoblacionDestinatario : Envio.CpostalRemitente + " " + Envio.PoblacionRemitente, fuente8);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa.AddCell(celda);
 
-                cc = new Paragraph("Tel:" + ( !crearEtiquetaDevolucion ? Envio.TelefonoContacto : Envio.TelefonoRemitente), customfont53);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph("Tel:" + ( !crearEtiquetaDevolucion ? Envio.TelefonoContacto : Envio.TelefonoRemitente), fuente8);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa.AddCell(celda);
 
-                cc = new Paragraph("Observaciones:", customfont53);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph("Observaciones:", fuente8);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa.AddCell(celda);
 
                 if (string.IsNullOrEmpty(Envio.Observaciones))
                 {
-                    cc = new Paragraph(" ");
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    tablainicioa.AddCell(aaa);
+                    parrafo = new Paragraph(" ");
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    tablainicioa.AddCell(celda);
                 }
                 else
                 {
                     // Observations are cut to their first 70 characters so the left block stays
                     // within its height.
-                    cc = new Paragraph(Envio.Observaciones.Length > 70 ? Envio.Observaciones.Substring(0, 70) : Envio.Observaciones, customfont53);
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0f;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    tablainicioa.AddCell(aaa);
+                    parrafo = new Paragraph(Envio.Observaciones.Length > 70 ? Envio.Observaciones.Substring(0, 70) : Envio.Observaciones, fuente8);
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0f;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    tablainicioa.AddCell(celda);
                 }
 
-                cc = new Paragraph("Remite: " + (!crearEtiquetaDevolucion ? Envio.NombreRemitente : Envio.NombreDestinatario), customfont51);
-                cc.Alignment = Element.ALIGN_LEFT;
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthLeft = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.BorderWidthTop = 1;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph("Remite: " + (!crearEtiquetaDevolucion ? Envio.NombreRemitente : Envio.NombreDestinatario), fuente10Negrita);
+                parrafo.Alignment = Element.ALIGN_LEFT;
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthLeft = 0;
+                celda.BorderWidthRight = 0;
+                celda.BorderWidthTop = 1;
+                tablainicioa.AddCell(celda);
                 
-                cc = new Paragraph("Tel:(+34) " + (!crearEtiquetaDevolucion?Envio.TelefonoRemitente: Envio.TelefonoContacto), customfont52);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph("Tel:(+34) " + (!crearEtiquetaDevolucion?Envio.TelefonoRemitente: Envio.TelefonoContacto), fuente10);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa.AddCell(celda);
 
                 //DOMICILIO DEL REMITENTE O DESTINATARIO
-                cc = new Paragraph(!crearEtiquetaDevolucion ? Envio.DomicilioRemitente : Envio.DomicilioDestinatario, customfont52);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph(!crearEtiquetaDevolucion ? Envio.DomicilioRemitente : Envio.DomicilioDestinatario, fuente10);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa.AddCell(celda);
 
-                cc = new Paragraph(!crearEtiquetaDevolucion ? Envio.CpostalRemitente + " " + Envio.PoblacionRemitente : Envio.CpostalDestinatario + " " + Envio.PoblacionDestinatario, customfont52);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 1;
-                aaa.BorderWidthLeft = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.BorderWidthTop = 0;
-                tablainicioa.AddCell(aaa);
+                parrafo = new Paragraph(!crearEtiquetaDevolucion ? Envio.CpostalRemitente + " " + Envio.PoblacionRemitente : Envio.CpostalDestinatario + " " + Envio.PoblacionDestinatario, fuente10);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 1;
+                celda.BorderWidthLeft = 0;
+                celda.BorderWidthRight = 0;
+                celda.BorderWidthTop = 0;
+                tablainicioa.AddCell(celda);
 
 
 
@@ -598,139 +596,139 @@ namespace ZalsaVex.Clases
                     // down for every service that gets a heading.
                     esRetorno = true;
 
-                    cc = new Paragraph(texto, fonteuwtuec);
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    tablainicioa1.AddCell(aaa);
+                    parrafo = new Paragraph(texto, fuente18Negrita);
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    tablainicioa1.AddCell(celda);
                 }
 
                 //añadimos base, ruta, fecha y bultos
-                cc = new Paragraph(bbb, fonteuwtuec);
-                cc.Alignment = Element.ALIGN_LEFT;
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.HorizontalAlignment = Element.ALIGN_LEFT;
-                tablainicioa1.AddCell(aaa);
+                parrafo = new Paragraph(baseEnvio, fuente18Negrita);
+                parrafo.Alignment = Element.ALIGN_LEFT;
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                celda.HorizontalAlignment = Element.ALIGN_LEFT;
+                tablainicioa1.AddCell(celda);
 
                 //añadimos el codigo postal de arriba y agencia destino
-                cc = new Paragraph(!crearEtiquetaDevolucion ? Envio.CpostalDestinatario + " " + (Envio.PoblacionDestinatario.Length > 16 ? Envio.PoblacionDestinatario.Substring(0, 16) : Envio.PoblacionDestinatario) : Envio.CpostalRemitente + " " + (Envio.PoblacionRemitente.Length > 16 ? Envio.PoblacionRemitente.Substring(0, 16) : Envio.PoblacionRemitente), customfont51);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;          
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa1.AddCell(aaa);
+                parrafo = new Paragraph(!crearEtiquetaDevolucion ? Envio.CpostalDestinatario + " " + (Envio.PoblacionDestinatario.Length > 16 ? Envio.PoblacionDestinatario.Substring(0, 16) : Envio.PoblacionDestinatario) : Envio.CpostalRemitente + " " + (Envio.PoblacionRemitente.Length > 16 ? Envio.PoblacionRemitente.Substring(0, 16) : Envio.PoblacionRemitente), fuente10Negrita);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;          
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa1.AddCell(celda);
 
                 // The route text is cut to its first 20 characters.
-                cc = new Paragraph(ccc.Length > 20 ? ccc.Substring(0, 20) : ccc, customfont51);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa1.AddCell(aaa);
+                parrafo = new Paragraph(ruta.Length > 20 ? ruta.Substring(0, 20) : ruta, fuente10Negrita);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa1.AddCell(celda);
 
-                cc = new Paragraph(" ", customfont53);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa1.AddCell(aaa);
+                parrafo = new Paragraph(" ", fuente8);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa1.AddCell(celda);
 
-                var fff = Envio.Fecha;
+                var fecha = Envio.Fecha;
 
                 // The date prints as day/month/year, for example 05/03/2024.
-                cc = new Paragraph(fff.ToString("dd/MM/yyyy"), customfont51);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa1.AddCell(aaa);
+                parrafo = new Paragraph(fecha.ToString("dd/MM/yyyy"), fuente10Negrita);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa1.AddCell(celda);
 
                 if (!esRetorno)
                 {
 
                     // Shows the label's position within the shipment, for example "BULTOS:2/3" for
                     // the second of three parcels.
-                    cc = new Paragraph("BULTOS:"+ numerador.ToString() + "/" + Envio.Bultos.ToString(), customfont55);
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    tablainicioa1.AddCell(aaa);
+                    parrafo = new Paragraph("BULTOS:"+ numerador.ToString() + "/" + Envio.Bultos.ToString(), fuente14);
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    tablainicioa1.AddCell(celda);
 
-                    cc = new Paragraph("PESO:" + Envio.Peso.ToString() + " Kg", customfont55);
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;         
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    tablainicioa1.AddCell(aaa);
+                    parrafo = new Paragraph("PESO:" + Envio.Peso.ToString() + " Kg", fuente14);
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;         
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    tablainicioa1.AddCell(celda);
                 }
 
                 //tipo de servicio
-                cc = new Paragraph(etiqueta.servicio, customfont54);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                tablainicioa1.AddCell(aaa);
+                parrafo = new Paragraph(etiqueta.servicio, fuente14Negrita);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                tablainicioa1.AddCell(celda);
 
 
                 //añadimos al medio de toda la etiqueta las dos columnas de izq y derecha
-                aaa = new PdfPCell(tablainicioa);
-                aaa.HorizontalAlignment = Element.ALIGN_LEFT;
-                aaa.BorderWidthBottom = 1;
-                tablaDentro.AddCell(aaa);
+                celda = new PdfPCell(tablainicioa);
+                celda.HorizontalAlignment = Element.ALIGN_LEFT;
+                celda.BorderWidthBottom = 1;
+                tablaDentro.AddCell(celda);
 
-                aaa = new PdfPCell(tablainicioa1);
-                aaa.HorizontalAlignment = 0;
-                aaa.BorderWidth = 0;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 1;
-                aaa.BorderWidthRight = 1;
-                aaa.BorderWidthLeft = 0;
-                tablaDentro.AddCell(aaa);
+                celda = new PdfPCell(tablainicioa1);
+                celda.HorizontalAlignment = 0;
+                celda.BorderWidth = 0;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 1;
+                celda.BorderWidthRight = 1;
+                celda.BorderWidthLeft = 0;
+                tablaDentro.AddCell(celda);
 
                 
 
                 //añadimos una fila en blanco
-                cc = new Paragraph(" ", customfont53);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.BorderWidthLeft = 1;
-                tablaDentro.AddCell(aaa);
+                parrafo = new Paragraph(" ", fuente8);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                celda.BorderWidthLeft = 1;
+                tablaDentro.AddCell(celda);
 
-                cc = new Paragraph(" ", customfont53);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 1;
-                aaa.BorderWidthLeft = 0;
-                tablaDentro.AddCell(aaa);
+                parrafo = new Paragraph(" ", fuente8);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 1;
+                celda.BorderWidthLeft = 0;
+                tablaDentro.AddCell(celda);
 
 
                 //bajo ya todo al documento
-                aaa = new PdfPCell(tablaDentro);
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthLeft = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.BorderWidthTop = 0;
-                tablaEtiqueta.AddCell(aaa);
+                celda = new PdfPCell(tablaDentro);
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthLeft = 0;
+                celda.BorderWidthRight = 0;
+                celda.BorderWidthTop = 0;
+                tablaEtiqueta.AddCell(celda);
 
                 //SUBETIQ INF
 
@@ -764,47 +762,47 @@ namespace ZalsaVex.Clases
                     }
 
                     //texto de reembolso
-                    cc = new Paragraph("Reembolso: " + Envio.Reembolso.ToString() + " €", customfont51);
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    aaa.BorderWidthLeft = 1;
-                    aaa.HorizontalAlignment = 0;
-                    tablaDentro.AddCell(aaa);
+                    parrafo = new Paragraph("Reembolso: " + Envio.Reembolso.ToString() + " €", fuente10Negrita);
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    celda.BorderWidthLeft = 1;
+                    celda.HorizontalAlignment = 0;
+                    tablaDentro.AddCell(celda);
 
                     //texto del codigo de la etiqueta
-                    cc = new Paragraph(etiqueta.etiqueta, customfont53);
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    aaa.BorderWidthLeft = 0;
-                    aaa.HorizontalAlignment = 1;
-                    tablaDentro.AddCell(aaa);
+                    parrafo = new Paragraph(etiqueta.etiqueta, fuente8);
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    celda.BorderWidthLeft = 0;
+                    celda.HorizontalAlignment = 1;
+                    tablaDentro.AddCell(celda);
 
-                    cc = new Paragraph(Envio.AlbaranCliente, customfont52);
-                    aaa = new PdfPCell(cc);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 0;
-                    aaa.BorderWidthLeft = 1;
-                    aaa.HorizontalAlignment = 0;
-                    tablaDentro.AddCell(aaa);
+                    parrafo = new Paragraph(Envio.AlbaranCliente, fuente10);
+                    celda = new PdfPCell(parrafo);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 0;
+                    celda.BorderWidthLeft = 1;
+                    celda.HorizontalAlignment = 0;
+                    tablaDentro.AddCell(celda);
 
                     Image gif = Image.GetInstance(destino + "\\" + etiqueta.etiqueta + ".gif");
                     gif.BorderWidth = 0;
-                    aaa = new PdfPCell(gif);
-                    aaa.BorderWidth = 0;
-                    aaa.BorderWidthBottom = 0;
-                    aaa.BorderWidthTop = 0;
-                    aaa.BorderWidthRight = 1;
-                    aaa.BorderWidthLeft = 0;
-                    aaa.HorizontalAlignment = 1;
-                    tablaDentro.AddCell(aaa);
+                    celda = new PdfPCell(gif);
+                    celda.BorderWidth = 0;
+                    celda.BorderWidthBottom = 0;
+                    celda.BorderWidthTop = 0;
+                    celda.BorderWidthRight = 1;
+                    celda.BorderWidthLeft = 0;
+                    celda.HorizontalAlignment = 1;
+                    tablaDentro.AddCell(celda);
                 }
 
                 // texto con las etiquetas adicionales
@@ -826,56 +824,56 @@ namespace ZalsaVex.Clases
                 }
 
                 //filas1
-                cc = new Paragraph(Envio.TextoAgencia, customfont52);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.BorderWidthLeft = 1;
-                tablaDentro.AddCell(aaa);
+                parrafo = new Paragraph(Envio.TextoAgencia, fuente10);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                celda.BorderWidthLeft = 1;
+                tablaDentro.AddCell(celda);
 
-                cc = new Paragraph(txt, customfont52);
-                aaa = new PdfPCell(cc);
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 1;
-                aaa.BorderWidthLeft = 0;
-                tablaDentro.AddCell(aaa);
+                parrafo = new Paragraph(txt, fuente10);
+                celda = new PdfPCell(parrafo);
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 1;
+                celda.BorderWidthLeft = 0;
+                tablaDentro.AddCell(celda);
 
                 //FILAS 2
 
-                cc = new Paragraph(Envio.ConRetorno?"Envio con retorno":" ", customfont55);
-                aaa = new PdfPCell(cc);
-                aaa.HorizontalAlignment = 1;
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 1;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.BorderWidthLeft = 1;
-                tablaDentro.AddCell(aaa);
+                parrafo = new Paragraph(Envio.ConRetorno?"Envio con retorno":" ", fuente14);
+                celda = new PdfPCell(parrafo);
+                celda.HorizontalAlignment = 1;
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 1;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 0;
+                celda.BorderWidthLeft = 1;
+                tablaDentro.AddCell(celda);
 
                 //logo pdf
-                aaa = new PdfPCell(logovx);
-                aaa.HorizontalAlignment = 2;
-                aaa.BorderWidth = 1;
-                aaa.BorderWidthBottom = 1;
-                aaa.BorderWidthTop = 0;
-                aaa.BorderWidthRight = 1;
-                aaa.BorderWidthLeft = 0;
-                aaa.PaddingRight = 2;
-                aaa.PaddingBottom = 2;
-                tablaDentro.AddCell(aaa);
+                celda = new PdfPCell(logovx);
+                celda.HorizontalAlignment = 2;
+                celda.BorderWidth = 1;
+                celda.BorderWidthBottom = 1;
+                celda.BorderWidthTop = 0;
+                celda.BorderWidthRight = 1;
+                celda.BorderWidthLeft = 0;
+                celda.PaddingRight = 2;
+                celda.PaddingBottom = 2;
+                tablaDentro.AddCell(celda);
 
                 //agregamos la subtabla con todos los cod barras al nucleo de toda la etiqueta junto con el domicilio de remitente y destinatario
 
-                aaa = new PdfPCell(tablaDentro);
-                aaa.BorderWidthBottom = 0;
-                aaa.BorderWidthLeft = 0;
-                aaa.BorderWidthRight = 0;
-                aaa.BorderWidthTop = 0;
-                tablaEtiqueta.AddCell(aaa);
+                celda = new PdfPCell(tablaDentro);
+                celda.BorderWidthBottom = 0;
+                celda.BorderWidthLeft = 0;
+                celda.BorderWidthRight = 0;
+                celda.BorderWidthTop = 0;
+                tablaEtiqueta.AddCell(celda);
 
 
 
