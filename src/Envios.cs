@@ -623,13 +623,13 @@ namespace ZalsaVex
                                     }
                                     if (list.Count > 0)
                                     {
-                                        string inApp = ClaseImpresionA4Chrono.Imprimir(list, Posicion.inicio, empresa);
-                                        if (inApp != "ERROR")
+                                        string resultadoChrono = ClaseImpresionA4Chrono.Imprimir(list, Posicion.inicio, empresa);
+                                        if (resultadoChrono != "ERROR")
                                         {
                                             Process process3 = new Process();
                                             ProcessStartInfo info3 = new ProcessStartInfo();
 
-                                            info3.Arguments = "\"" + inApp + "\"";
+                                            info3.Arguments = "\"" + resultadoChrono + "\"";
                                             info3.FileName = exedVisor;
                                             process3.StartInfo = info3;
                                             process3.Start();

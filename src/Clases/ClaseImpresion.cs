@@ -146,7 +146,7 @@ namespace ZalsaVex.Clases
 
 
                 #region 2Nivel
-                string base__0 = elemento.BaseEnvio;
+                string baseEnvio = elemento.BaseEnvio;
                 string ruta = elemento.Comarca;
 
                 // Only these two services replace the depot and route with a lookup on the sender
@@ -160,7 +160,7 @@ namespace ZalsaVex.Clases
                     // If it fails, it throws out of MakeEtiqueta before any file is written for
                     // that label.
                     BaseRuta br = spv.GetBaseRutaCodigoPostal("SERVICE_KEY_PLACEHOLDER", elemento.CpostalRemitente);
-                    base__0 = br.LaBase;
+                    baseEnvio = br.LaBase;
                     ruta = br.LaRuta;
                 }
 
@@ -186,7 +186,7 @@ namespace ZalsaVex.Clases
                     .Replace("<<POBRTE>>", (!remite ? elemento.PoblacionRemitente : elemento.PoblacionDestinatario))
                     .Replace("<<POBCONS>>", (!remite ? elemento.PoblacionDestinatario : elemento.PoblacionRemitente))
                     .Replace("<<REFERENCIA>>", (""))
-                    .Replace("<<BASE>>", (base__0))
+                    .Replace("<<BASE>>", baseEnvio)
                     .Replace("<<BULTOS>>", (elemento.Bultos).ToString())
                     .Replace("<<ENVIOCONRETORNO>>", ecr)
                     .Replace("<<PARCIAL>>", parcial.ToString())

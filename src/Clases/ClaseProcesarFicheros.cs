@@ -213,12 +213,12 @@ namespace ZalsaVex.Clases
                 ZalsaVex.Ws.ServiciopúblicodeMelbeTecClientes servicio = new ZalsaVex.Ws.ServiciopúblicodeMelbeTecClientes();
 
                 enlaces = servicio.ObtenerColumnasWebService(new ZalsaVex.Ws.Login { ClientId = usuario.clienteId, Password = usuario.password, UserId = usuario.userId }, 1).ToList();
-                string[] Separador_parceturas = servicio.GetSeparadorColumnasWebService(new ZalsaVex.Ws.Login { ClientId = usuario.clienteId, Password = usuario.password, UserId = usuario.userId }, 1);
+                string[] respuesta = servicio.GetSeparadorColumnasWebService(new ZalsaVex.Ws.Login { ClientId = usuario.clienteId, Password = usuario.password, UserId = usuario.userId }, 1);
                 // Convert.ToChar needs a one-character string. Anything else throws, and the catch
                 // keeps the old separator.
-                Separador = Convert.ToChar(Separador_parceturas[0]);
+                Separador = Convert.ToChar(respuesta[0]);
                 // The second item must parse as "True" or "False", ignoring case.
-                primerafilaestitulo = Convert.ToBoolean(Separador_parceturas[1]);
+                primerafilaestitulo = Convert.ToBoolean(respuesta[1]);
 
             }
             catch
