@@ -382,8 +382,7 @@ namespace ZalsaVex
                     {
                         if (!saltarTitulo)
                         {
-                            TransmisionEnlaces transmision = new TransmisionEnlaces();
-                            transmision = HelperFicheros.GetTransmisionEnlace(linea, cliente , enlaces, Separador);
+                            TransmisionEnlaces transmision = HelperFicheros.GetTransmisionEnlace(linea, cliente , enlaces, Separador);
                             if (transmision != null && transmision.destinatario != null)
                                 _Transmisiones.Add(transmision);
                         }
@@ -435,10 +434,9 @@ namespace ZalsaVex
                     {
                         try
                         {
-                            ClaseTransmision transmision = new ClaseTransmision();
                             // The fixed format comes from config.claseCliente.tipoFicheroEstandar,
                             // so config and its claseCliente must not be null here.
-                            transmision = HelperFicheros.GetTransmision(linea, esCSV, config.claseCliente.tipoFicheroEstandar, cliente);
+                            ClaseTransmision transmision = HelperFicheros.GetTransmision(linea, esCSV, config.claseCliente.tipoFicheroEstandar, cliente);
 
                             if (transmision != null && transmision.destinatario != null)
                                 _Transmisiones.Add(transmision);

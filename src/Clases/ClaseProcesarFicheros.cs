@@ -72,12 +72,10 @@ namespace ZalsaVex.Clases
                                         // set again by cargarEnlaces for the next file.
                                         if (!primerafilaestitulo)
                                         {
-                                            TransmisionEnlaces transmision = new TransmisionEnlaces();
-
                                             // A line that throws, returns null, or has no
                                             // recipient is dropped without notice, and the rest of
                                             // the file still goes through.
-                                            transmision = HelperFicheros.GetTransmisionEnlace(sLinea, cliente, enlaces, Separador);
+                                            TransmisionEnlaces transmision = HelperFicheros.GetTransmisionEnlace(sLinea, cliente, enlaces, Separador);
 
                                             if (transmision != null)
                                             {
@@ -134,8 +132,7 @@ namespace ZalsaVex.Clases
                                 {
                                     try
                                     {
-                                        ClaseTransmision transmision = new ClaseTransmision();
-                                        transmision = HelperFicheros.GetTransmision(sLinea, csv, config.claseCliente.tipoFicheroEstandar, cliente);
+                                        ClaseTransmision transmision = HelperFicheros.GetTransmision(sLinea, csv, config.claseCliente.tipoFicheroEstandar, cliente);
                                         if (transmision != null)
                                         {
                                             if (transmision.destinatario != null)
