@@ -40,7 +40,6 @@ namespace ZalsaVex.Clases
             var fontcab1 = new Font(helveticaNegrita, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
 
-            string mensaje;
             try
             {
                 //Carpeta Etiquetas dentro de los datos comunes de la aplicacion
@@ -370,8 +369,7 @@ namespace ZalsaVex.Clases
                     
                 }
 
-                mensaje = destino1;
-                return mensaje;
+                return destino1;
             }
             catch (Exception)
             {
