@@ -37,7 +37,6 @@ namespace ZalsaVex.Clases
             // the height of each spacer row.
             var helveticaNegrita = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
             var fuenteEspacio = new Font(helveticaNegrita, 24, iTextSharp.text.Font.BOLD, BaseColor.Black);
-            var fontcab1 = new Font(helveticaNegrita, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
 
             try
