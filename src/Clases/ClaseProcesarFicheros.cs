@@ -174,9 +174,6 @@ namespace ZalsaVex.Clases
                         {
                             File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados con errores", fichero));
                             File.Move(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero), Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados con errores", fichero));
-                            // After a successful move the source no longer exists, and File.Delete on
-                            // a missing file does not throw.
-                            File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero));
                         }
                     }
                     else
@@ -185,7 +182,6 @@ namespace ZalsaVex.Clases
                         {
                             File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados", fichero));
                             File.Move(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero), Path.Combine(config.claseCliente.carpetaAutomatizacion, "Procesados", fichero));
-                            File.Delete(Path.Combine(config.claseCliente.carpetaAutomatizacion, fichero));
                         }
                     }
 
