@@ -203,25 +203,24 @@ namespace ZalsaVex.Clases
             // An Orden of 0 or less means the constant in Valor is used instead of a column.
             TransmisionEnlaces transmision = new TransmisionEnlaces();
 
-            // Any exception stops the mapping at the failing field and still returns the object.
-            // Fields already set keep their values, later ones stay at their defaults, and
-            // remitente and destinatario are attached only if every line succeeds.
+            // Any exception, such as a line with fewer columns than a mapping names, stops the
+            // mapping and is passed on to the caller, so the line is not taken as a shipment.
             try
             {
                 DestinatarioEnlaces destinatario = new DestinatarioEnlaces();
                 RemitenteEnlaces remitente = new RemitenteEnlaces();
                 var lineaSeparada = linea.Split(separador);
                 //Remitente.
-                remitente.Nombre = enlaces.Exists(c => c.IdColumna == 1) ? lineaSeparada[enlaces.Find(c => c.IdColumna == 1).Orden - 1] : cliente.RazonSocial;
-                remitente.Domicilio = enlaces.Exists(c => c.IdColumna == 2) ? lineaSeparada[enlaces.Find(c => c.IdColumna == 2).Orden - 1] : cliente.Domicilio;
-                remitente.Poblacion = enlaces.Exists(c => c.IdColumna == 4) ? lineaSeparada[enlaces.Find(c => c.IdColumna == 4).Orden - 1] : cliente.Poblacion;
-                remitente.Provincia = enlaces.Exists(c => c.IdColumna == 5) ? lineaSeparada[enlaces.Find(c => c.IdColumna == 5).Orden - 1] : cliente.Provincia;
-                remitente.CPostal = enlaces.Exists(c => c.IdColumna == 3) ? lineaSeparada[enlaces.Find(c => c.IdColumna == 3).Orden - 1] : cliente.Cpostal;
-                remitente.Telefono = enlaces.Exists(c => c.IdColumna == 7) ? lineaSeparada[enlaces.Find(c => c.IdColumna == 7).Orden - 1] : cliente.Telefono;
+                remitente.Nombre = enlaces.Exists(c => c.IdColumna == 1) ? enlaces.Find(c => c.IdColumna == 1).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 1).Orden - 1] : enlaces.Find(c => c.IdColumna == 1).Valor : cliente.RazonSocial;
+                remitente.Domicilio = enlaces.Exists(c => c.IdColumna == 2) ? enlaces.Find(c => c.IdColumna == 2).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 2).Orden - 1] : enlaces.Find(c => c.IdColumna == 2).Valor : cliente.Domicilio;
+                remitente.Poblacion = enlaces.Exists(c => c.IdColumna == 4) ? enlaces.Find(c => c.IdColumna == 4).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 4).Orden - 1] : enlaces.Find(c => c.IdColumna == 4).Valor : cliente.Poblacion;
+                remitente.Provincia = enlaces.Exists(c => c.IdColumna == 5) ? enlaces.Find(c => c.IdColumna == 5).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 5).Orden - 1] : enlaces.Find(c => c.IdColumna == 5).Valor : cliente.Provincia;
+                remitente.CPostal = enlaces.Exists(c => c.IdColumna == 3) ? enlaces.Find(c => c.IdColumna == 3).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 3).Orden - 1] : enlaces.Find(c => c.IdColumna == 3).Valor : cliente.Cpostal;
+                remitente.Telefono = enlaces.Exists(c => c.IdColumna == 7) ? enlaces.Find(c => c.IdColumna == 7).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 7).Orden - 1] : enlaces.Find(c => c.IdColumna == 7).Valor : cliente.Telefono;
                 // Sender contact has no field on the client record, so it uses Valor or an empty
                 // string instead.
                 remitente.Contacto = enlaces.Exists(c => c.IdColumna == 6) ? enlaces.Find(c => c.IdColumna == 6).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 6).Orden - 1] : enlaces.Find(c => c.IdColumna == 6).Valor : "";
-                remitente.Email = enlaces.Exists(c => c.IdColumna == 8) ? lineaSeparada[enlaces.Find(c => c.IdColumna == 8).Orden - 1] : cliente.Email;
+                remitente.Email = enlaces.Exists(c => c.IdColumna == 8) ? enlaces.Find(c => c.IdColumna == 8).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 8).Orden - 1] : enlaces.Find(c => c.IdColumna == 8).Valor : cliente.Email;
                 //Destinatario
                 destinatario.Nombre = enlaces.Exists(c => c.IdColumna == 9) ? enlaces.Find(c => c.IdColumna == 9).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 9).Orden - 1] : enlaces.Find(c => c.IdColumna == 9).Valor : "";
                 destinatario.Domicilio = enlaces.Exists(c => c.IdColumna == 10) ? enlaces.Find(c => c.IdColumna == 10).Orden > 0 ? lineaSeparada[enlaces.Find(c => c.IdColumna == 10).Orden - 1] : enlaces.Find(c => c.IdColumna == 10).Valor : "";
@@ -257,7 +256,7 @@ namespace ZalsaVex.Clases
             }
             catch (Exception)
             {
-
+                throw;
             }
 
             return transmision;
