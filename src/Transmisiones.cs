@@ -184,7 +184,14 @@ namespace ZalsaVex
                     expedicion.Modo = string.IsNullOrEmpty(transmision.Modo) ? "A" : transmision.Modo;
                     expedicion.Asegurado = false;
                     expedicion.Debidos = false;
-                    string resp = servicio.PutExpedicionInternacional(expedicion, 0, "").Mensaje;
+                    respuestaenvio resp = servicio.PutExpedicionInternacional(expedicion, 0, "");
+                    // A shipment the service rejects makes the result false with its message, and
+                    // the loop goes on with the others.
+                    if (resp.Resultado != TipoRespuesta.OK)
+                    {
+                        resultado = false;
+                        mensaje = resp.Mensaje;
+                    }
                 }
 
             }
@@ -292,7 +299,14 @@ namespace ZalsaVex
                     Expedicion.Modo = "A";
                     // The second argument is true on this call, while the newer path passes 0 and
                     // "".
-                    string resp = servicio.PutEnvioGenericoRemitente(Expedicion, true).Mensaje;
+                    RespuestaEnvios resp = servicio.PutEnvioGenericoRemitente(Expedicion, true);
+                    // A shipment the service rejects makes the result false with its message, and
+                    // the loop goes on with the others.
+                    if (resp.Resultado != TipoRespuesta.OK)
+                    {
+                        resultado = false;
+                        mensaje = resp.Mensaje;
+                    }
                 }
 
             }
@@ -396,14 +410,29 @@ namespace ZalsaVex
                         MessageBox.Show(ex.Message);
                     }
                 }
+                bool resultado = false;
                 string mensaje = "";
                 // The service is called only when at least one line was accepted.
                 if (_Transmisiones.Count > 0)
-                    EnviarConEnlaces(_Transmisiones, ref mensaje);
-                
+                    resultado = EnviarConEnlaces(_Transmisiones, ref mensaje);
+                // As in ProcesarFichero, the animation is closed before any message box and the
+                // form closes with OK only when EnviarConEnlaces returns true.
+                ani.Close();
+                if (resultado)
+                {
+                    MessageBox.Show("Transmisión efectuada. Puede consultar sus envíos en el menú Envíos.");
+                    this.DialogResult = DialogResult.OK;
+                    Close();
+                }
+                else
+                {
+                    MessageBox.Show(mensaje);
+                }
             }
             catch (Exception ex)
             {
+                ani.Close();
+                MessageBox.Show("Se ha producido un error: \n" + ex.Message);
             }
             finally 
             {
