@@ -305,9 +305,14 @@ namespace ZalsaVex.Clases
                     objetoEnvio.Asegurado = false;
                     objetoEnvio.Debidos = false;
 
-                    // The text returned by the service is not checked. A rejected shipment does
-                    // not stop the loop or mark the file as failed.
-                    string sEtiqueta = cliServicio.PutExpedicionInternacional(objetoEnvio, 0, "").Mensaje;
+                    // A shipment the service rejects marks the file as failed with its message,
+                    // and the loop goes on with the others.
+                    respuestaenvio respuesta = cliServicio.PutExpedicionInternacional(objetoEnvio, 0, "");
+                    if (respuesta.Resultado != TipoRespuesta.OK)
+                    {
+                        procesado = false;
+                        mensaje = respuesta.Mensaje;
+                    }
 
                 }
             }
@@ -422,7 +427,12 @@ namespace ZalsaVex.Clases
                     objetoenvio.Asegurado = false;
                     objetoenvio.Modo = "A";
 
-                    string sEtiqueta = cliServicio.PutEnvioGenericoRemitente(objetoenvio, true).Mensaje;
+                    RespuestaEnvios respuesta = cliServicio.PutEnvioGenericoRemitente(objetoenvio, true);
+                    if (respuesta.Resultado != TipoRespuesta.OK)
+                    {
+                        procesado = false;
+                        mensaje = respuesta.Mensaje;
+                    }
 
                 }
             }
