@@ -125,6 +125,14 @@ namespace ZalsaVex.Tests
                 Assert.Empty(Directory.GetFiles(carpeta));
                 Assert.Contains("A-10", File.ReadAllText(Path.Combine(carpeta, "Procesados", "bueno.csv")));
                 Assert.Equal("sin columnas\n", File.ReadAllText(Path.Combine(carpeta, "Procesados con errores", "malo.csv")));
+
+                // A shipment the service rejects sends the file to the errors, and the rest of it goes on.
+                File.WriteAllText(Path.Combine(carpeta, "rechazado.csv"), "Yo;Calle;Valencia;Valencia;46001;960;;Calle Sol 2;Paterna;Valencia;46980;600;;A-11;1;2;0;N;\n"
+                    + "Yo;Calle;Valencia;Valencia;46001;960;Ana;Calle Sol 2;Paterna;Valencia;46980;600;;A-12;1;2;0;N;\n");
+                for (int i = 0; i < 100 && Directory.GetFiles(carpeta).Length > 0; i++) Thread.Sleep(100);
+                Assert.True(File.Exists(Path.Combine(carpeta, "Procesados con errores", "rechazado.csv")));
+                envios = servidor.Servicio.GetExpedicionesEstadosV2(new Ws.Login { ClientId = "1001", UserId = "demo", Password = "demo" }, "Ana", "", "");
+                Assert.Contains(envios, e => e.albaran == "A-12");
             }
         }
     }

@@ -64,6 +64,14 @@ namespace ZalsaVex.Tests
             Assert.Equal(10.5m, envio.Reembolso);
             Assert.True(envio.ConRetorno);
             Assert.Equal("A-1", envio.AlbaranCliente);
+
+            // A shipment the service rejects is reported and the form stays open.
+            using (Transmisiones f = Abrir("1001", true))
+            {
+                Assert.Equal(new[] { "Falta el nombre del destinatario." }, Procesar(f, Fichero("rechazado.csv",
+                    "Ferretería Levante S.L.;Calle Colón 10;Valencia;Valencia;46001;960000001;;Calle Sol 2;Paterna;Valencia;46980;600111222;;A-2;1;1;0;N;")));
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            }
         }
 
         [Fact]
@@ -97,12 +105,37 @@ namespace ZalsaVex.Tests
                 "Luis Gil;Calle Mayor 9;28002;Madrid;Madrid;600333444;luis@example.com;2;1.5;0;Portero;E-7",
                 "Eva Sanz;Avenida Sur 1;08001;Barcelona;Barcelona;600555666;;1;3;0;;E-8");
             using (Transmisiones f = Abrir("1002", true))
-                Assert.Empty(Procesar(f, ruta));
+            {
+                Assert.Equal(new[] { "Transmisión efectuada. Puede consultar sus envíos en el menú Envíos." }, Procesar(f, ruta));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
             getEnvio4[] envios = Envios("1002", "enlaces", DateTime.Today);
             Assert.Equal(new[] { "Luis Gil", "Eva Sanz" }, envios.Select(e => e.NombreDestinatario));
             Assert.Equal(new[] { "LOCAL", "INTERDIA" }, envios.Select(e => e.TipoEnvio));
             Assert.Equal(new[] { "E-7", "E-8" }, envios.Select(e => e.AlbaranCliente));
             Assert.Equal(1.5m, envios[0].Peso);
+
+            // A short line and a shipment the service rejects are reported, and the form stays open.
+            // The sender's name is now a constant (Orden 0), in place of the seed's country link.
+            var login = new Login { ClientId = "1002", UserId = "enlaces", Password = "enlaces" };
+            var enlace = servidor.Servicio.ObtenerColumnasWebService(login, 1).Single(c => c.IdColumna == 18);
+            enlace.IdColumna = 1; enlace.Valor = "Almacén Norte";
+            ruta = Fichero("enlaces.txt", "Nombre;Domicilio;CP", "Pia Mora;Calle Real 2;28001;Madrid;Madrid;600999000;;1;1;0;;E-10",
+                "Marta Ruiz;Calle Luna 3", ";Calle Sin Nombre 4;28001;Madrid;Madrid;600777888;;1;2;0;;E-9", "Rosa Vidal;Calle Norte 5;28002;Madrid;Madrid;600121212;;1;1;0;;E-11");
+            using (Transmisiones f = Abrir("1002", true))
+            {
+                string[] mensajes = Procesar(f, ruta);
+                Assert.Equal(2, mensajes.Length);
+                Assert.Equal("Falta el nombre del destinatario.", mensajes[1]);
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+                // A file that is gone by the time it is processed is reported too.
+                Ui.Responder(() => Ui.Campo<Button>(f, "button5").PerformClick(), Ui.ElegirFichero(ruta));
+                File.Delete(ruta);
+                Assert.StartsWith("Se ha producido un error", Assert.Single(Ui.Responder(() => Ui.Campo<Button>(f, "button2").PerformClick())));
+            }
+            envios = Envios("1002", "enlaces", DateTime.Today);
+            Assert.Equal(new[] { "E-7", "E-8", "E-10", "E-11" }, envios.Select(e => e.AlbaranCliente));
+            Assert.Equal("Almacén Norte", servidor.Servicio.GetEnviosRemitenteByEnvioEtiquetas2("1002", "enlaces", "enlaces", envios[3].EtiquetaVx).ListaEnvios[0].NombreRemitente);
         }
 
         [Fact]
