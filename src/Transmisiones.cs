@@ -415,19 +415,9 @@ namespace ZalsaVex
                 // The service is called only when at least one line was accepted.
                 if (_Transmisiones.Count > 0)
                     resultado = EnviarConEnlaces(_Transmisiones, ref mensaje);
-                // As in ProcesarFichero, the animation is closed before any message box and the
-                // form closes with OK only when EnviarConEnlaces returns true.
+                // As in ProcesarFichero, the animation is closed before any message box.
                 ani.Close();
-                if (resultado)
-                {
-                    MessageBox.Show("Transmisión efectuada. Puede consultar sus envíos en el menú Envíos.");
-                    this.DialogResult = DialogResult.OK;
-                    Close();
-                }
-                else
-                {
-                    MessageBox.Show(mensaje);
-                }
+                MostrarResultado(resultado, mensaje);
             }
             catch (Exception ex)
             {
@@ -441,6 +431,24 @@ namespace ZalsaVex
 
         }
         
+
+        /// <summary>
+        /// The form closes with OK only when the upload returned true. Otherwise the form stays
+        /// open with the file still selected, so it can be processed again.
+        /// </summary>
+        private void MostrarResultado(bool resultado, string mensaje)
+        {
+            if (resultado)
+            {
+                MessageBox.Show("Transmisión efectuada. Puede consultar sus envíos en el menú Envíos.");
+                this.DialogResult = DialogResult.OK;
+                Close();
+            }
+            else
+            {
+                MessageBox.Show(mensaje);
+            }
+        }
 
         private void ProcesarFichero()
         {
@@ -484,18 +492,7 @@ namespace ZalsaVex
                     // The animation is closed before any message box so it does not stay over the
                     // dialog.
                     ani.Close();
-                    // The form closes with OK only when Enviar returns true. Otherwise the form
-                    // stays open with the file still selected, so it can be processed again.
-                    if (resultado)
-                    {
-                        MessageBox.Show("Transmisión efectuada. Puede consultar sus envíos en el menú Envíos.");
-                        this.DialogResult = DialogResult.OK;
-                        Close();
-                    }
-                    else
-                    {
-                        MessageBox.Show(mensaje);
-                    }
+                    MostrarResultado(resultado, mensaje);
                 }
                 catch (Exception ex)
                 {
